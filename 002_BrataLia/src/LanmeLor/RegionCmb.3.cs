@@ -1,0 +1,12 @@
+using System.Data.SqlClient;
+using System.Windows.Forms;
+
+namespace LanmeLor
+{
+    /// <summary>
+    /// Empty class; it declares no members.
+    /// </summary>
+    public class RegionCmb
+    {
+    }
+}
