@@ -6,7 +6,7 @@ namespace LanmeLor
     /// <summary>
     /// Empty class; it declares no members.
     /// </summary>
-    public class RegionCmb
+    public partial class RegionCmb
     {
     }
 }

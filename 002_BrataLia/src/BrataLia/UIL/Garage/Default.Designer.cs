@@ -77,7 +77,7 @@ namespace BrataLia.UIL.Garage
             this.tsUpd = new System.Windows.Forms.ToolStripMenuItem();
             this.tsDel = new System.Windows.Forms.ToolStripMenuItem();
             this.dataGridViewButtonColumn1 = new System.Windows.Forms.DataGridViewButtonColumn();
-            this.proWaitMy = new global::PCbbine.UIL.UserControls.LoadingProgress();
+            this.proWaitMy = new global::SelveNo.UIL.UserControls.LoadingProgress();
             this.pnUpMy.SuspendLayout();
             this.pnMiddleAll.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.dgvSelectMy)).BeginInit();
@@ -571,7 +571,7 @@ namespace BrataLia.UIL.Garage
             this.proWaitMy.Name = "proWaitMy";
             this.proWaitMy.RingThickness = 16;
             this.proWaitMy.Size = new System.Drawing.Size(128, 128);
-            this.proWaitMy.Style = global::PCbbine.UIL.UserControls.LoadingProgressStyle.Circle;
+            this.proWaitMy.Style = global::SelveNo.UIL.UserControls.LoadingProgressStyle.Circle;
             this.proWaitMy.TabIndex = 85;
             this.proWaitMy.Text = "loadingProgress1";
             this.proWaitMy.Visible = false;
@@ -630,6 +630,6 @@ namespace BrataLia.UIL.Garage
         private System.Windows.Forms.DataGridViewLinkColumn opt;
         private System.Windows.Forms.DataGridViewTextBoxColumn Column2;
         private System.Windows.Forms.Label label9;
-        private PCbbine.UIL.UserControls.LoadingProgress proWaitMy;
+        private SelveNo.UIL.UserControls.LoadingProgress proWaitMy;
     }
 }

@@ -42,7 +42,7 @@ namespace BrataLia.UIL.MyContract
             this.UnId = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.UnParty = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.UnDescriptions = new System.Windows.Forms.DataGridViewTextBoxColumn();
-            this.UnOpt = new BrataLia.UIL.MyContract.DataGridViewDetailButtonColumn();
+            this.UnOpt = new BrataLia.UIL.DataGridViewDetailButtonColumn();
             this.tpSelectTwo = new System.Windows.Forms.TabPage();
             this.dgvSelectEd = new System.Windows.Forms.DataGridView();
             this.EdId = new System.Windows.Forms.DataGridViewTextBoxColumn();
@@ -50,8 +50,8 @@ namespace BrataLia.UIL.MyContract
             this.EdUser_type = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.EdOther_user_type = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.EdDescriptions = new System.Windows.Forms.DataGridViewTextBoxColumn();
-            this.EdOpt = new BrataLia.UIL.MyContract.DataGridViewActionButtonColumn();
-            this.dataGridViewActionButtonColumn1 = new BrataLia.UIL.MyContract.DataGridViewActionButtonColumn();
+            this.EdOpt = new BrataLia.UIL.DataGridViewActionButtonColumn();
+            this.dataGridViewActionButtonColumn1 = new BrataLia.UIL.DataGridViewActionButtonColumn();
             this.proWaitUn = new SelveNo.UIL.UserControls.LoadingProgress();
             this.proWaitEd = new SelveNo.UIL.UserControls.LoadingProgress();
             this.tabSelect.SuspendLayout();
@@ -357,18 +357,18 @@ namespace BrataLia.UIL.MyContract
         private System.Windows.Forms.TabPage tpSelectOne;
         private System.Windows.Forms.DataGridView dgvSelectUn;
         private System.Windows.Forms.TabPage tpSelectTwo;
-        private BrataLia.UIL.MyContract.DataGridViewActionButtonColumn dataGridViewActionButtonColumn1;
+        private BrataLia.UIL.DataGridViewActionButtonColumn dataGridViewActionButtonColumn1;
         private System.Windows.Forms.DataGridView dgvSelectEd;
         private System.Windows.Forms.DataGridViewTextBoxColumn UnId;
         private System.Windows.Forms.DataGridViewTextBoxColumn UnParty;
         private System.Windows.Forms.DataGridViewTextBoxColumn UnDescriptions;
-        private BrataLia.UIL.MyContract.DataGridViewDetailButtonColumn UnOpt;
+        private BrataLia.UIL.DataGridViewDetailButtonColumn UnOpt;
         private System.Windows.Forms.DataGridViewTextBoxColumn EdId;
         private System.Windows.Forms.DataGridViewTextBoxColumn EdParty;
         private System.Windows.Forms.DataGridViewTextBoxColumn EdUser_type;
         private System.Windows.Forms.DataGridViewTextBoxColumn EdOther_user_type;
         private System.Windows.Forms.DataGridViewTextBoxColumn EdDescriptions;
-        private BrataLia.UIL.MyContract.DataGridViewActionButtonColumn EdOpt;
+        private BrataLia.UIL.DataGridViewActionButtonColumn EdOpt;
         private SelveNo.UIL.UserControls.LoadingProgress proWaitUn;
         private SelveNo.UIL.UserControls.LoadingProgress proWaitEd;
     }

@@ -1,0 +1,123 @@
+using System;
+using System.Collections.Generic;
+using System.Diagnostics;
+using System.IO;
+using System.Linq;
+using System.Threading;
+using System.Windows.Forms;
+using LanmeLor;
+using Xunit;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace Tests
+{
+    /// <summary>
+    /// Starts the platform server stand-in once for the whole run (port 18800, as in App.config),
+    /// with a settings file of its own that tests may rewrite, and reads the SMS codes it prints.
+    /// </summary>
+    public static class Stub
+    {
+        public const int Port = 18800;
+        public static readonly string Root = FindRoot();
+        public static readonly string SettingsFile = Path.Combine(Path.GetTempPath(), "stub-settings-" + Process.GetCurrentProcess().Id + ".json");
+        private static readonly Dictionary<string, string> codes = new Dictionary<string, string>();
+        private static Process server;
+
+        private static string FindRoot()
+        {
+            string dir = AppDomain.CurrentDomain.BaseDirectory;
+            while (!File.Exists(Path.Combine(dir, "BrataLia.sln")))
+                dir = Path.GetDirectoryName(dir.TrimEnd(Path.DirectorySeparatorChar));
+            return dir;
+        }
+
+        public static void Start()
+        {
+            if (server != null)
+                return;
+            string exe = Path.Combine(Root, "stubs", "PlatformServer", "bin", "PlatformServer.exe");
+            File.Copy(Path.Combine(Path.GetDirectoryName(exe), "settings.json"), SettingsFile, true);
+            ProcessStartInfo psi = new ProcessStartInfo("mono", "\"" + exe + "\" " + Port + " \"" + SettingsFile + "\"");
+            psi.UseShellExecute = false;
+            psi.RedirectStandardOutput = true;
+            server = Process.Start(psi);
+            AppDomain.CurrentDomain.DomainUnload += delegate { try { server.Kill(); } catch { } };
+            string line = server.StandardOutput.ReadLine();
+            Assert.StartsWith("listening", line);
+            new Thread(delegate ()
+            {
+                while ((line = server.StandardOutput.ReadLine()) != null)
+                {
+                    string[] parts = line.Split(' ');
+                    if (parts.Length == 3 && parts[0] == "SMS")
+                        lock (codes) codes[parts[1]] = parts[2];
+                }
+            }) { IsBackground = true }.Start();
+        }
+
+        /// <summary>The last code the stand-in printed for this mobile.</summary>
+        public static string Code(string mobile)
+        {
+            for (int i = 0; i < 100; i++)
+            {
+                lock (codes)
+                    if (codes.ContainsKey(mobile))
+                        return codes[mobile];
+                Thread.Sleep(50);
+            }
+            throw new TimeoutException("no SMS code for " + mobile);
+        }
+
+        /// <summary>Logs in through the BLL as the program does, leaving the token and user set.</summary>
+        public static void Login(string mobile)
+        {
+            Start();
+            lock (codes) codes.Remove(mobile);
+            BLLhuoyunHttps.cmdPostAuthCode(mobile);
+            UserData.mUserInfo = BLLhuoyunHttps.cmdPostCheckSMS(mobile, Code(mobile));
+        }
+
+        /// <summary>Rewrites one key of the stand-in's settings file.</summary>
+        public static void Setting(string key, string value)
+        {
+            Start();
+            Newtonsoft.Json.Linq.JObject o = Newtonsoft.Json.Linq.JObject.Parse(File.ReadAllText(SettingsFile));
+            o[key] = value;
+            File.WriteAllText(SettingsFile, o.ToString());
+        }
+    }
+
+    /// <summary>Finding controls and letting a shown form do its work.</summary>
+    public static class Ui
+    {
+        public static T Find<T>(Control parent, string name) where T : Control
+        {
+            return (T)parent.Controls.Find(name, true).First();
+        }
+
+        /// <summary>Pumps messages until the condition holds (background workers included).</summary>
+        public static void Until(Func<bool> condition, int ms = 10000)
+        {
+            Stopwatch sw = Stopwatch.StartNew();
+            while (!condition())
+            {
+                if (sw.ElapsedMilliseconds > ms)
+                    throw new TimeoutException("condition not met");
+                Application.DoEvents();
+                Thread.Sleep(20);
+            }
+        }
+
+        /// <summary>Pumps messages for a while.</summary>
+        public static void Pump(int ms = 300)
+        {
+            Stopwatch sw = Stopwatch.StartNew();
+            while (sw.ElapsedMilliseconds < ms)
+            {
+                Application.DoEvents();
+                Thread.Sleep(10);
+            }
+        }
+    }
+}
