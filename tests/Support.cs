@@ -13,12 +13,12 @@ using Xunit;
 namespace Tests
 {
     /// <summary>
-    /// Starts the platform server stand-in once for the whole run (port 18800, as in App.config),
+    /// Starts the platform server stand-in once for the whole run (on the port of App.config's ServerUrl),
     /// with a settings file of its own that tests may rewrite, and reads the SMS codes it prints.
     /// </summary>
     public static class Stub
     {
-        public const int Port = 18800;
+        public static readonly int Port = new Uri(System.Configuration.ConfigurationManager.AppSettings["ServerUrl"]).Port;
         public static readonly string Root = FindRoot();
         public static readonly string SettingsFile = Path.Combine(Path.GetTempPath(), "stub-settings-" + Process.GetCurrentProcess().Id + ".json");
         private static readonly Dictionary<string, string> codes = new Dictionary<string, string>();
@@ -117,6 +117,46 @@ namespace Tests
             {
                 Application.DoEvents();
                 Thread.Sleep(10);
+            }
+        }
+    }
+
+    /// <summary>
+    /// Points the http open command that OpenLink reads (HKCR\http\shell\open\command, in Mono's
+    /// registry) at a script that writes the URL it gets to a file, for as long as it is used.
+    /// </summary>
+    public sealed class FakeBrowser : IDisposable
+    {
+        private readonly object saved;
+        public readonly string OpenedFile = Path.GetTempFileName();
+
+        public FakeBrowser()
+        {
+            string script = Path.GetTempFileName() + ".sh";
+            File.WriteAllText(script, "#!/bin/sh\necho \"$1\" >> " + OpenedFile + "\n");
+            Process.Start("chmod", "+x " + script).WaitForExit();
+            using (Microsoft.Win32.RegistryKey key = Microsoft.Win32.Registry.ClassesRoot.CreateSubKey(@"http\shell\open\command"))
+            {
+                saved = key.GetValue("");
+                key.SetValue("", "\"" + script + "\" \"%1\"");
+            }
+        }
+
+        /// <summary>The URL the browser was started with, waiting a little for it.</summary>
+        public string Opened()
+        {
+            Ui.Until(() => File.ReadAllText(OpenedFile).Length > 0, 5000);
+            return File.ReadAllText(OpenedFile).Trim();
+        }
+
+        public void Dispose()
+        {
+            using (Microsoft.Win32.RegistryKey key = Microsoft.Win32.Registry.ClassesRoot.CreateSubKey(@"http\shell\open\command"))
+            {
+                if (saved == null)
+                    key.DeleteValue("", false);
+                else
+                    key.SetValue("", saved);
             }
         }
     }

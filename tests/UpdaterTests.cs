@@ -28,7 +28,7 @@ namespace Tests
             // The served bytes are a managed exe, so that starting the new client works too.
             byte[] served = File.ReadAllBytes(Environment.GetCommandLineArgs()[0]);
             HttpListener listener = new HttpListener();
-            listener.Prefixes.Add("http://127.0.0.1:18801/");
+            listener.Prefixes.Add("http://127.0.0.1:" + (Stub.Port + 1) + "/");
             listener.Start();
             new Thread(delegate ()
             {
@@ -39,7 +39,7 @@ namespace Tests
             }) { IsBackground = true }.Start();
             File.WriteAllText(Path.Combine(dir, "update.XML"),
                 "<NewDataSet><Table1><force_update>0</force_update><version>9.0</version>" +
-                "<url>http://127.0.0.1:18801/files/KuaiDan.exe</url><remark>新版本说明</remark></Table1></NewDataSet>");
+                "<url>http://127.0.0.1:" + (Stub.Port + 1) + "/files/KuaiDan.exe</url><remark>新版本说明</remark></Table1></NewDataSet>");
 
             // The updater is started from its own folder, where it then starts the client.
             Environment.CurrentDirectory = dir;

@@ -7,7 +7,6 @@ using BrataLia.COL;
 using BrataLia.UIL.MyContract;
 using BrataLia.UIL.Garage;
 using BrataLia.UIL.Insurance;
-using BrataLia.UIL.DriverIndex;
 
 namespace BrataLia
 {

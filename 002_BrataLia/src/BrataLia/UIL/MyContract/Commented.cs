@@ -1,10 +1,3 @@
-using BrataLia.BLL;
-using BrataLia.Common;
-using BrataLia.MOD;
-using BrataLia.MOD.EnumClass;
-using BrataLia.MOD.HttpBase;
-using BrataLia.UIL.GT_View;
-using BrataLia.UIL.Pay.FrmForm;
 using BrataLia.UIL.UserControls;
 using System;
 using System.Collections.Generic;

@@ -1,0 +1,16 @@
+namespace BrataLia.UIL.MyContract
+{
+    using System.Windows.Forms;
+    using BrataLia.COL;
+
+    // Placeholder: the real step panel replaces this file.
+    public class Detail : UserControl
+    {
+        private static Detail instance;
+        public static string Contract_id;
+        public static Detail Instance
+        {
+            get { return instance ?? (instance = new Detail()); }
+        }
+    }
+}
