@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Diagnostics;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
 using LanmeLor;
@@ -106,6 +107,60 @@ namespace Tests
                     throw new TimeoutException("condition not met");
                 Application.DoEvents();
                 Thread.Sleep(20);
+            }
+        }
+
+        /// <summary>
+        /// Runs the action while every message box it opens (MessageBox, frmShowMsg) is answered
+        /// with the given result; returns their messages in order.
+        /// </summary>
+        public static List<string> Answer(DialogResult result, Action action)
+        {
+            List<string> messages = new List<string>();
+            OnDialog<Form>(IsMessageBox, delegate (Form f)
+            {
+                FieldInfo text = f.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance);
+                messages.Add(text != null ? (string)text.GetValue(f) : Find<Label>(f, "lbMessage").Text);
+                f.DialogResult = result;
+            }, action);
+            return messages;
+        }
+
+        private static bool IsMessageBox(Form f)
+        {
+            return f.GetType().Name == "MessageBoxForm" || f is BrataLia.frmShowMsg;
+        }
+
+        /// <summary>
+        /// Runs the action; each time a modal form of type T that matches is up, hands it to the
+        /// handler, which must close it (set DialogResult).
+        /// </summary>
+        public static void OnDialog<T>(Func<T, bool> match, Action<T> handle, Action action) where T : Form
+        {
+            HashSet<Form> done = new HashSet<Form>();
+            System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer();
+            timer.Interval = 100;
+            timer.Tick += delegate
+            {
+                foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
+                {
+                    T t = f as T;
+                    if (t != null && f.Modal && f.Visible && !done.Contains(f) && match(t))
+                    {
+                        done.Add(f);
+                        handle(t);
+                    }
+                }
+            };
+            timer.Start();
+            try
+            {
+                action();
+            }
+            finally
+            {
+                timer.Stop();
+                timer.Dispose();
             }
         }
 
