@@ -1,0 +1,92 @@
+using System;
+using System.IO;
+using System.Windows.Forms;
+using BrataLia;
+using BrataLia.UIL;
+using LanmeLor;
+using Xunit;
+
+namespace Tests
+{
+    /// <summary>The client's start: the update check, the SMS login and the saved token.</summary>
+    public class StartTests
+    {
+        private static string NewAppFolder()
+        {
+            string dir = Path.Combine(Path.GetTempPath(), "app-" + Guid.NewGuid().ToString("N")) + Path.DirectorySeparatorChar;
+            Directory.CreateDirectory(dir);
+            UserData.strAppPath = dir;
+            UserData.strMyDocumentsPath = dir + "docs" + Path.DirectorySeparatorChar;
+            return dir;
+        }
+
+        [Fact]
+        public void NewerVersionWritesUpdateXmlAndStartsTheUpdater()
+        {
+            string dir = NewAppFolder();
+            // A managed exe that ends at once stands for the updater beside the client.
+            File.Copy(Environment.GetCommandLineArgs()[0], dir + "update.exe");
+            try
+            {
+                Stub.Setting("version", UserData.g_sEdition);
+                Assert.False(Program.lgCheckUpdate());
+                Assert.False(File.Exists(dir + "update.XML"));
+
+                Stub.Setting("force_update", "1");
+                Stub.Setting("version", "99.0.0.0");
+                Assert.True(Program.lgCheckUpdate());
+                System.Data.DataSet ds = new System.Data.DataSet();
+                ds.ReadXml(dir + "update.XML");
+                Assert.Equal("99.0.0.0", ds.Tables[0].Rows[0]["version"]);
+            }
+            finally
+            {
+                Stub.Setting("version", UserData.g_sEdition);
+                Stub.Setting("force_update", "0");
+            }
+        }
+
+        [Fact]
+        public void SmsLoginThenTheSavedTokenSkipsTheLogin()
+        {
+            string dir = NewAppFolder();
+            Stub.Start();
+            frmLogin frm = new frmLogin();
+            frm.Show();
+            Ui.Pump();
+            Label lbShowMsg = Ui.Find<Label>(frm, "lbShowMsg");
+            ctrWaterTextBox txtMobile = Ui.Find<ctrWaterTextBox>(frm, "txtMobile");
+
+            txtMobile.Text = "1380000000";
+            Ui.Find<Button>(frm, "btnLogin").PerformClick();
+            Assert.Equal("请输入正确的手机号码!", lbShowMsg.Text);
+
+            txtMobile.Text = "13800000001";
+            Ui.Find<Button>(frm, "btnLogin").PerformClick();
+            Assert.Contains("13800000001", Ui.Find<Label>(frm, "lbSMS").Text);
+            string code = Stub.Code("13800000001");
+
+            ctrWaterTextBox txtSMS = Ui.Find<ctrWaterTextBox>(frm, "txtSMS");
+            txtSMS.Text = code == "111111" ? "222222" : "111111";
+            Ui.Find<Button>(frm, "btnLoginSMS").PerformClick();
+            Assert.Equal("验证码错误", lbShowMsg.Text);
+
+            txtSMS.Text = code;
+            Ui.Find<Button>(frm, "btnLoginSMS").PerformClick();
+            Assert.Equal(DialogResult.OK, frm.DialogResult);
+            Assert.Equal("13800000001", UserData.mUserInfo.Mobile);
+            Assert.True(File.Exists(dir + UserData.sFileUserToken));
+            frm.Close();
+
+            UserData.USER_TOKEN = "";
+            UserData.mUserInfo = new BrataLia.COL.ColCurUserInfo();
+            bool loginShown = false;
+            bool loggedIn = false;
+            Ui.OnDialog<frmLogin>(f => true, f => { loginShown = true; f.DialogResult = DialogResult.Cancel; },
+                () => loggedIn = Program.lgLogin());
+            Assert.True(loggedIn);
+            Assert.False(loginShown);
+            Assert.Equal("13800000001", UserData.mUserInfo.Mobile);
+        }
+    }
+}
