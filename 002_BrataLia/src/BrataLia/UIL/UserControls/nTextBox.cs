@@ -21,32 +21,9 @@ namespace BrataLia.UIL.UserControls
         public event TxtTextChanged UserTxtTextChanged;
 
         /// <summary>
-        /// Colour of the text the user types. The cue is drawn in grey instead.
+        /// Colour of the text the user types. The inner ctrWaterTextBox draws the cue in grey.
         /// </summary>
         private static readonly Color cTextColor = Color.FromArgb(51, 102, 0);
-        private static readonly Color cWaterColor = Color.DarkGray;
-
-        /// <summary>
-        /// The grey prompt shown while the box is empty and unfocused. "" shows none.
-        /// </summary>
-        private string sWaterText = "";
-
-        /// <summary>
-        /// True while the inner box holds the cue rather than user text.
-        /// </summary>
-        private bool bWaterShow = false;
-
-        /// <summary>
-        /// Set while this control itself swaps the cue in or out, so that the inner TextChanged
-        /// does not reach UserTxtTextChanged.
-        /// </summary>
-        private bool bSwapping = false;
-
-        /// <summary>
-        /// The PasswordChar the caller asked for. The inner box drops it while the cue shows, so
-        /// the cue is readable.
-        /// </summary>
-        private char cPasswordChar = '\0';
 
         /// <summary>
         /// 组件初始化
@@ -69,34 +46,11 @@ namespace BrataLia.UIL.UserControls
         [Category("设置"), Description("获取或设置文本框中的内容。"), Browsable(true)]
         public override string Text
         {
-            get
-            {
-                // While the cue shows the box holds the cue, but the field is empty.
-                return bWaterShow ? "" : TxtInside.Text;
-            }
-            set
-            {
-                string sValue = value ?? "";
-                if (sValue.Length == 0)
-                {
-                    if (bWaterShow)
-                    {
-                        return;
-                    }
-                    // Raises UserTxtTextChanged when the box held text, then puts the cue back
-                    // unless the user is typing in the box.
-                    TxtInside.Text = "";
-                    if (!TxtInside.Focused)
-                    {
-                        lgShowWater();
-                    }
-                    return;
-                }
-                lgHideWater();
-                // Assigning in code is not limited by MaxLength: a 7-character plate fits a box
-                // whose MaxLength is 5.
-                TxtInside.Text = sValue;
-            }
+            // While the cue shows the inner box holds the cue, but its Text is "".
+            get { return TxtInside.Text; }
+            // Assigning in code is not limited by MaxLength: a 7-character plate fits a box whose
+            // MaxLength is 5.
+            set { TxtInside.Text = value; }
         }
 
         /// <summary>
@@ -106,21 +60,8 @@ namespace BrataLia.UIL.UserControls
         [Category("设置"), Description("获取或设置水印提示文字。"), Browsable(true)]
         public string WaterText
         {
-            get { return sWaterText; }
-            set
-            {
-                sWaterText = value ?? "";
-                if (bWaterShow)
-                {
-                    // The cue on show is replaced, or removed when the new cue is "".
-                    lgHideWater();
-                    lgShowWater();
-                }
-                else if (TxtInside.Text.Length == 0 && !TxtInside.Focused)
-                {
-                    lgShowWater();
-                }
-            }
+            get { return TxtInside.WaterText; }
+            set { TxtInside.WaterText = value; }
         }
 
         /// <summary>
@@ -161,15 +102,8 @@ namespace BrataLia.UIL.UserControls
         [Category("设置"), Description("密码字符。"), Browsable(true)]
         public char PasswordChar
         {
-            get { return cPasswordChar; }
-            set
-            {
-                cPasswordChar = value;
-                if (!bWaterShow)
-                {
-                    TxtInside.PasswordChar = value;
-                }
-            }
+            get { return TxtInside.PasswordChar; }
+            set { TxtInside.PasswordChar = value; }
         }
 
         /// <summary>
@@ -203,79 +137,24 @@ namespace BrataLia.UIL.UserControls
             TxtInside.Select();
         }
 
-        #region 水印
-
-        /// <summary>
-        /// Puts the grey cue in the empty box. Nothing happens when there is no cue.
-        /// </summary>
-        private void lgShowWater()
-        {
-            if (bWaterShow || sWaterText.Length == 0 || TxtInside.Text.Length != 0)
-            {
-                return;
-            }
-            bSwapping = true;
-            try
-            {
-                bWaterShow = true;
-                TxtInside.PasswordChar = '\0';
-                TxtInside.ForeColor = cWaterColor;
-                TxtInside.Text = sWaterText;
-            }
-            finally
-            {
-                bSwapping = false;
-            }
-        }
-
-        /// <summary>
-        /// Empties the box of the cue and gives it back the text colour and PasswordChar.
-        /// </summary>
-        private void lgHideWater()
-        {
-            if (!bWaterShow)
-            {
-                return;
-            }
-            bSwapping = true;
-            try
-            {
-                bWaterShow = false;
-                TxtInside.Text = "";
-                TxtInside.ForeColor = cTextColor;
-                TxtInside.PasswordChar = cPasswordChar;
-            }
-            finally
-            {
-                bSwapping = false;
-            }
-        }
-        #endregion
-
         #region 事件处理
 
         void TxtBox_LostFocus(object sender, EventArgs e)
         {
             // LostFocus rather than Leave: Leave is not raised when focus is moved in code under
-            // Mono, and the cue has to come back whichever way focus goes.
+            // Mono.
             this.BackColor = System.Drawing.Color.White;
             this.PnlBorder.BackColor = System.Drawing.Color.FromArgb(204, 204, 204);
-            lgShowWater();
         }
 
         void TxtBox_GotFocus(object sender, EventArgs e)
         {
             this.BackColor = System.Drawing.Color.FromArgb(179, 221, 150);
             this.PnlBorder.BackColor = System.Drawing.Color.FromArgb(87, 152, 43);
-            lgHideWater();
         }
 
         private void TxtBox_TextChanged(object sender, EventArgs e)
         {
-            if (bSwapping)
-            {
-                return;
-            }
             if (UserTxtTextChanged != null)
             {
                 UserTxtTextChanged(sender, new EventArgs());
@@ -343,7 +222,7 @@ namespace BrataLia.UIL.UserControls
         private System.ComponentModel.IContainer components = null;
         private System.Windows.Forms.Panel PnlBorder;
         private System.Windows.Forms.Panel PnlWhiteBG;
-        private System.Windows.Forms.TextBox TxtInside;
+        private BrataLia.UIL.ctrWaterTextBox TxtInside;
 
         protected override void Dispose(bool disposing)
         {
@@ -358,7 +237,7 @@ namespace BrataLia.UIL.UserControls
         {
             this.PnlBorder = new System.Windows.Forms.Panel();
             this.PnlWhiteBG = new System.Windows.Forms.Panel();
-            this.TxtInside = new System.Windows.Forms.TextBox();
+            this.TxtInside = new BrataLia.UIL.ctrWaterTextBox();
             this.PnlBorder.SuspendLayout();
             this.PnlWhiteBG.SuspendLayout();
             this.SuspendLayout();
