@@ -35,6 +35,8 @@ namespace BrataLia
             this.Text = UserData.g_sAppName + " " + UserData.g_sEdition + " - " + UserData.mUserInfo.Id_name + " " + UserData.mUserInfo.Mobile;
 
             this.lgAddMenu("首页", delegate { UIL.Main.Default.strShowMsg = "欢迎使用" + UserData.g_sAppName; return UIL.Main.Default.Instance; });
+            this.lgAddMenu("发布信息", delegate { UIL.MySubmit.Default.iSelectIndex = 0; return this.lgGetMySubmit(); });
+            this.lgAddMenu("我的货源", delegate { UIL.MyCustom.DefaultList ctr = UIL.MyCustom.DefaultList.Instance; ctr.eRefreshUnreadExist -= this.lgRefreshUnreadExist; ctr.eRefreshUnreadExist += this.lgRefreshUnreadExist; return ctr; });
             this.lgAddMenu("货运保险", delegate { return UIL.Insurance.Default.Instance; });
             this.lgAddMenu("常用工具", delegate { return UIL.MyTool.Default.Instance; });
             this.tsMenu.Items.Add(this.tslUnread);
@@ -59,6 +61,17 @@ namespace BrataLia
         }
 
         /// <summary>
+        /// The publishing screen, subscribed once (its Instance is one object) to its requests.
+        /// </summary>
+        private UIL.MySubmit.Default lgGetMySubmit()
+        {
+            UIL.MySubmit.Default ctr = UIL.MySubmit.Default.Instance;
+            ctr.eRefreshUnreadExist -= this.lgRefreshUnreadExist;
+            ctr.eRefreshUnreadExist += this.lgRefreshUnreadExist;
+            return ctr;
+        }
+
+        /// <summary>
         /// The screens' eRefreshUnreadExist requests: refresh the match notice, or open the
         /// publishing screen on the goods (0) or truck (1) tab.
         /// </summary>
@@ -70,6 +83,14 @@ namespace BrataLia
                 {
                     case "RefreshUnreadExist":
                         this.tslUnread.Text = BLLhuoyunHttps.cmdGetUnreadExist("unread") ? "有新的匹配信息" : "";
+                        break;
+                    case "LoadMySubmitGoods":
+                        UIL.MySubmit.Default.iSelectIndex = 0;
+                        this.lgShowControl(this.lgGetMySubmit());
+                        break;
+                    case "LoadMySubmitTruck":
+                        UIL.MySubmit.Default.iSelectIndex = 1;
+                        this.lgShowControl(this.lgGetMySubmit());
                         break;
                 }
             }

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using System.Drawing;
-using BrataLia.UIL.OverallSituation;
 using BrataLia.COL;
 
 namespace BrataLia.UIL.MyCustom
@@ -712,7 +711,7 @@ namespace BrataLia.UIL.MyCustom
                     // Text before the first 'ǀ' becomes the painted title and text after it
                     // becomes the subtitle.
                     string sFd = string.Format("{0} → {1}，{2}ǀ车程：{3}公里({4}小时)      可装车时间：{5} {6}",
-                        cgi.Go_region.Trim(), cgi.To_region.Trim(), cgi.Descriptions.Trim(), cgi.Duration.Trim(), cgi.Distance.Trim(),
+                        cgi.Go_region.Trim(), cgi.To_region.Trim(), cgi.Descriptions.Trim(), cgi.Distance.Trim(), cgi.Duration.Trim(),
                         LanmeLor.ModuleBLL.ConvertDateStr(cgi.Go_time.Trim()), cgi.Go_time_description.Trim());
 
                     // Array order must match the column order: GoodsId, GoodsRecord,
@@ -816,6 +815,8 @@ namespace BrataLia.UIL.MyCustom
         {
             if (e.RowIndex < 0 || e.RowIndex >= dgvSelectGoods.Rows.Count || e.ColumnIndex == -1)
                 return;// 不处理表头
+            if (e.ColumnIndex == GoodsOpt.Index)
+                return;// 按钮列自己绘制按钮
             Rectangle rectangle = e.CellBounds;
             Font fontTitle = new Font("微软雅黑", 15, FontStyle.Regular);
             Font fontBase = new Font("微软雅黑", 12, FontStyle.Regular);
@@ -997,6 +998,8 @@ namespace BrataLia.UIL.MyCustom
         {
             if (e.RowIndex < 0 || e.RowIndex >= dgvSelectTruck.Rows.Count || e.ColumnIndex == -1)
                 return;// 不处理表头
+            if (e.ColumnIndex == TruckOpt.Index)
+                return;// 按钮列自己绘制按钮
             Rectangle rectangle = e.CellBounds;
             Font fontTitle = new Font("微软雅黑", 15, FontStyle.Regular);
             Font fontBase = new Font("微软雅黑", 12, FontStyle.Regular);
