@@ -929,11 +929,12 @@ namespace BrataLia.UIL.MyCustom
                     if (fsm.ShowDialog() == DialogResult.OK)
                     {
                         // The row is removed only when the server reports success. lstGoodsInfo
-                        // keeps the entry.
+                        // keeps the entry. Mono's grid still raises CellClick for the pressed row
+                        // once this handler returns, so the row goes after that.
                         bool bState = LanmeLor.BLLhuoyunHttps.cmdSetGoodsEnd(sGoodsId);
                         if (bState)
                         {
-                            dgvSelectGoods.Rows.RemoveAt(e.RowIndex);
+                            this.BeginInvoke(new MethodInvoker(delegate { dgvSelectGoods.Rows.RemoveAt(e.RowIndex); }));
                         }
                     }
                 }
@@ -1044,9 +1045,9 @@ namespace BrataLia.UIL.MyCustom
                         bool bState = LanmeLor.BLLhuoyunHttps.cmdSetTruckEnd(sTruckId);
                         if (bState)
                         {
-                            // The row is removed only on server success. lstTruckInfo keeps the
-                            // entry.
-                            dgvSelectTruck.Rows.RemoveAt(e.RowIndex);
+                            // The row is removed only on server success, after the grid's own
+                            // CellClick as above. lstTruckInfo keeps the entry.
+                            this.BeginInvoke(new MethodInvoker(delegate { dgvSelectTruck.Rows.RemoveAt(e.RowIndex); }));
                         }
                     }
                 }
