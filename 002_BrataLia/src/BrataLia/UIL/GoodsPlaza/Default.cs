@@ -4,10 +4,8 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using BrataLia.UIL.PayOrders;
 using SelveNo.UIL.UserControls;
 using BrataLia.UIL.UserControls;
-using BrataLia.UIL.PayLogn;
 
 namespace BrataLia.UIL.GoodsPlaza
 {
