@@ -35,6 +35,7 @@ namespace BrataLia
             this.Text = UserData.g_sAppName + " " + UserData.g_sEdition + " - " + UserData.mUserInfo.Id_name + " " + UserData.mUserInfo.Mobile;
 
             this.lgAddMenu("首页", delegate { UIL.Main.Default.strShowMsg = "欢迎使用" + UserData.g_sAppName; return UIL.Main.Default.Instance; });
+            this.lgAddMenu("货源广场", delegate { return UIL.GoodsPlaza.Default.Instance; });
             this.lgAddMenu("发布信息", delegate { UIL.MySubmit.Default.iSelectIndex = 0; return this.lgGetMySubmit(); });
             this.lgAddMenu("我的货源", delegate { UIL.MyCustom.DefaultList ctr = UIL.MyCustom.DefaultList.Instance; ctr.eRefreshUnreadExist -= this.lgRefreshUnreadExist; ctr.eRefreshUnreadExist += this.lgRefreshUnreadExist; return ctr; });
             this.lgAddMenu("货运保险", delegate { return UIL.Insurance.Default.Instance; });
