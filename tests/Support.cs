@@ -178,7 +178,9 @@ namespace Tests
 
     /// <summary>
     /// Points the http open command that OpenLink reads (HKCR\http\shell\open\command, in Mono's
-    /// registry) at a script that writes the URL it gets to a file, for as long as it is used.
+    /// registry) at a script that writes the URL it gets to a file, for as long as it is used. The
+    /// key is named as OpenLink names it, trailing backslash included: Mono keeps one cached key
+    /// per name, and another spelling would not be seen by OpenLink.
     /// </summary>
     public sealed class FakeBrowser : IDisposable
     {
@@ -190,7 +192,7 @@ namespace Tests
             string script = Path.GetTempFileName() + ".sh";
             File.WriteAllText(script, "#!/bin/sh\necho \"$1\" >> " + OpenedFile + "\n");
             Process.Start("chmod", "+x " + script).WaitForExit();
-            using (Microsoft.Win32.RegistryKey key = Microsoft.Win32.Registry.ClassesRoot.CreateSubKey(@"http\shell\open\command"))
+            using (Microsoft.Win32.RegistryKey key = Microsoft.Win32.Registry.ClassesRoot.CreateSubKey(@"http\shell\open\command\"))
             {
                 saved = key.GetValue("");
                 key.SetValue("", "\"" + script + "\" \"%1\"");
@@ -206,7 +208,7 @@ namespace Tests
 
         public void Dispose()
         {
-            using (Microsoft.Win32.RegistryKey key = Microsoft.Win32.Registry.ClassesRoot.CreateSubKey(@"http\shell\open\command"))
+            using (Microsoft.Win32.RegistryKey key = Microsoft.Win32.Registry.ClassesRoot.CreateSubKey(@"http\shell\open\command\"))
             {
                 if (saved == null)
                     key.DeleteValue("", false);
