@@ -35,6 +35,7 @@ namespace BrataLia
             this.Text = UserData.g_sAppName + " " + UserData.g_sEdition + " - " + UserData.mUserInfo.Id_name + " " + UserData.mUserInfo.Mobile;
 
             this.lgAddMenu("首页", delegate { UIL.Main.Default.strShowMsg = "欢迎使用" + UserData.g_sAppName; return UIL.Main.Default.Instance; });
+            this.lgAddMenu("我的合同", delegate { return UIL.MyContract.Default.Instance; });
             this.tsMenu.Items.Add(this.tslUnread);
 
             UIL.Main.Default.strShowMsg = "欢迎使用" + UserData.g_sAppName;

@@ -244,7 +244,9 @@ namespace BrataLia.UIL.MyContract
         {
             // Only the description column is owner-drawn. The other columns keep the default
             // painting.
-            if (e.RowIndex < 0 || e.RowIndex >= dgvSelectUn.Rows.Count || e.ColumnIndex == -1 || e.ColumnIndex != 2) return;
+            // Under Mono, Rows.Add can repaint the grid before it fills the new row's cells, so a
+            // cell may be painted while its value is still null.
+            if (e.RowIndex < 0 || e.RowIndex >= dgvSelectUn.Rows.Count || e.ColumnIndex == -1 || e.ColumnIndex != 2 || e.Value == null) return;
             Rectangle rect = e.CellBounds;
             Font font20 = new Font("微软雅黑", 15F, FontStyle.Regular);
             Font font16 = new Font("微软雅黑", 12F, FontStyle.Regular);
@@ -269,7 +271,7 @@ namespace BrataLia.UIL.MyContract
 
         private void dgvSelectEd_CellPainting(object sender, DataGridViewCellPaintingEventArgs e)
         {
-            if (e.RowIndex < 0 || e.RowIndex >= dgvSelectEd.Rows.Count || e.ColumnIndex == -1 || e.ColumnIndex != 4) return;
+            if (e.RowIndex < 0 || e.RowIndex >= dgvSelectEd.Rows.Count || e.ColumnIndex == -1 || e.ColumnIndex != 4 || e.Value == null) return;
             Rectangle rect = e.CellBounds;
             Font font20 = new Font("微软雅黑", 15F, FontStyle.Regular);
             Font font16 = new Font("微软雅黑", 12F, FontStyle.Regular);
@@ -366,8 +368,9 @@ namespace BrataLia.UIL.MyContract
                         if (frm.ShowDialog() == System.Windows.Forms.DialogResult.OK)
                         {
                             // A signed contract leaves the pending list locally without a server
-                            // reload, and the signed tab is refetched so it shows up there.
-                            dgvSelectUn.Rows.RemoveAt(e.RowIndex);
+                            // reload, and the signed tab is refetched so it shows up there. The row
+                            // goes once this click is handled: the grid still reads it afterwards.
+                            this.BeginInvoke(new MethodInvoker(delegate { dgvSelectUn.Rows.RemoveAt(e.RowIndex); }));
                             lwSelectEdContract();
                         }
                     }
