@@ -103,6 +103,7 @@ namespace BrataLia.UIL.MyContract
                 this.arrType[i].Font = new Font("微软雅黑", 14.25f);
                 this.arrType[i].Location = new Point(148 + i * 96, 60);
                 this.arrType[i].Name = "radType" + i;
+                this.arrType[i].Size = new Size(90, 29);
                 this.arrType[i].Text = arrText[i];
                 this.arrType[i].UseVisualStyleBackColor = true;
             }
