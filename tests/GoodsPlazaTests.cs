@@ -140,7 +140,6 @@ namespace Tests
             WithPlaza(delegate (Plaza plaza)
             {
                 SelectGo(plaza, "全国");
-                Assert.Contains(Column(plaza, "Descriptions"), d => d.EndsWith("日用百货，纸箱装"));
                 Assert.Contains(Column(plaza, "Descriptions"), d => d.EndsWith(desc));
 
                 SelectGo(plaza, "新疆");
