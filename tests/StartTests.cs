@@ -25,7 +25,7 @@ namespace Tests
         {
             string dir = NewAppFolder();
             // A managed exe that ends at once stands for the updater beside the client.
-            File.Copy(Environment.GetCommandLineArgs()[0], dir + "update.exe");
+            Exe.WriteQuiet(dir + "update.exe");
             try
             {
                 Stub.Setting("version", UserData.g_sEdition);

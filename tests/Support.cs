@@ -42,7 +42,11 @@ namespace Tests
             ProcessStartInfo psi = new ProcessStartInfo("mono", "\"" + exe + "\" " + Port + " \"" + SettingsFile + "\"");
             psi.UseShellExecute = false;
             psi.RedirectStandardOutput = true;
+            psi.RedirectStandardError = true;
             server = Process.Start(psi);
+            // Its request log is read and dropped, so that it neither fills the test output nor blocks.
+            server.ErrorDataReceived += delegate { };
+            server.BeginErrorReadLine();
             AppDomain.CurrentDomain.DomainUnload += delegate { try { server.Kill(); } catch { } };
             string line = server.StandardOutput.ReadLine();
             Assert.StartsWith("listening", line);
@@ -86,6 +90,20 @@ namespace Tests
             Newtonsoft.Json.Linq.JObject o = Newtonsoft.Json.Linq.JObject.Parse(File.ReadAllText(SettingsFile));
             o[key] = value;
             File.WriteAllText(SettingsFile, o.ToString());
+        }
+    }
+
+    public static class Exe
+    {
+        /// <summary>Writes a managed exe that ends at once, to stand where a program is started.</summary>
+        public static void WriteQuiet(string path)
+        {
+            System.CodeDom.Compiler.CompilerParameters options = new System.CodeDom.Compiler.CompilerParameters();
+            options.GenerateExecutable = true;
+            options.OutputAssembly = path;
+            System.CodeDom.Compiler.CompilerResults result = new Microsoft.CSharp.CSharpCodeProvider()
+                .CompileAssemblyFromSource(options, "static class P { static void Main() { } }");
+            Assert.Empty(result.Errors);
         }
     }
 

@@ -26,7 +26,9 @@ namespace Tests
             string dir = NewFolder();
             File.WriteAllText(Path.Combine(dir, "KuaiDan.exe"), "old");
             // The served bytes are a managed exe, so that starting the new client works too.
-            byte[] served = File.ReadAllBytes(Environment.GetCommandLineArgs()[0]);
+            string exe = Path.Combine(dir, "new.exe");
+            Exe.WriteQuiet(exe);
+            byte[] served = File.ReadAllBytes(exe);
             HttpListener listener = new HttpListener();
             listener.Prefixes.Add("http://127.0.0.1:" + (Stub.Port + 1) + "/");
             listener.Start();
