@@ -219,12 +219,11 @@ namespace BrataLia
                         instance.pnMiddle.Controls.Add(UIL.Garage.Create.Instance);
                         instance.Size = new Size(758, 646);
                         break;
-                    // This case sets only the user id and mobile. boolUpd keeps whatever value an
-                    // earlier call gave it.
                     case "CreateHave":
                         instance.Text = "添加车辆";
                         instance.pnMiddle.Controls.Clear();
 
+                        UIL.Garage.CreateHave.boolUpd = false;
                         UIL.Garage.CreateHave.strUserId = sUserId;
                         UIL.Garage.CreateHave.strMobile = sMobile;
                         instance.pnMiddle.Controls.Add(UIL.Garage.CreateHave.Instance);

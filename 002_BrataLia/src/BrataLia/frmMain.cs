@@ -39,6 +39,7 @@ namespace BrataLia
             this.lgAddMenu("发布信息", delegate { UIL.MySubmit.Default.iSelectIndex = 0; return this.lgGetMySubmit(); });
             this.lgAddMenu("我的货源", delegate { UIL.MyCustom.DefaultList ctr = UIL.MyCustom.DefaultList.Instance; ctr.eRefreshUnreadExist -= this.lgRefreshUnreadExist; ctr.eRefreshUnreadExist += this.lgRefreshUnreadExist; return ctr; });
             this.lgAddMenu("我的合同", delegate { return UIL.MyContract.Default.Instance; });
+            this.lgAddMenu("我的车库", delegate { return UIL.Garage.Default.Instance; });
             this.lgAddMenu("货运保险", delegate { return UIL.Insurance.Default.Instance; });
             this.lgAddMenu("常用工具", delegate { return UIL.MyTool.Default.Instance; });
             this.tsMenu.Items.Add(this.tslUnread);

@@ -157,6 +157,37 @@ namespace BrataLia.UIL.UserControls
             return "";
         }
 
+        /// <summary>
+        /// 根据地区Id选中省份和城市
+        /// </summary>
+        /// <param name="sId">城市或省份的六位Id；其他值选中"全国"</param>
+        public void lgSetSelectId(string sId)
+        {
+            // The province is found by the first two digits; selecting it loads its cities, where
+            // the exact id is then selected (the province itself is there when nCityLoadType).
+            this.lgLoadProv();
+            if (sId == null || sId.Trim().Length != 6)
+            {
+                return;
+            }
+            foreach (cmbItem oItem in this.CmbProv.Items)
+            {
+                if (!oItem.Value.Equals("0") && oItem.Value.Substring(0, 2).Equals(sId.Trim().Substring(0, 2)))
+                {
+                    this.CmbProv.SelectedItem = oItem;
+                    break;
+                }
+            }
+            foreach (cmbItem oItem in this.CmbCity.Items)
+            {
+                if (oItem.Value.Equals(sId.Trim()))
+                {
+                    this.CmbCity.SelectedItem = oItem;
+                    break;
+                }
+            }
+        }
+
         #region 事件处理
         private void CmbProv_SelectedIndexChanged(object sender, EventArgs e)
         {
