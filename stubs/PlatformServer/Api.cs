@@ -449,11 +449,18 @@ namespace PlatformServer
             return Ok();
         }
 
-        /// <summary>PUT /garage/{uid} memo: memo only.</summary>
+        /// <summary>PUT /garage/{uid} memo: memo only; adds a known driver not yet in my garage (the client's CreateHave step).</summary>
         public JToken GarageMemo(User me, string driverId, string memo)
         {
             GarageEntry e = Entry(me, driverId);
-            if (e == null) throw new ApiError(404, "车库里没有这个司机");
+            if (e == null)
+            {
+                User d = store.FindUser(driverId);
+                if (d == null) throw new ApiError(404, "找不到该司机");
+                if (me.Approve1 != "2") throw new ApiError(403, "请先通过实名认证");
+                if (d.Id == me.Id) throw new ApiError(400, "不能把自己加入车库");
+                e = store.AddToGarage(me.Id, d.Id, "");
+            }
             e.Memo = (memo ?? "").Trim();
             return Ok();
         }

@@ -411,6 +411,7 @@ namespace PlatformServer
             for (int i = 0; i < n; i++)
             {
                 string g = go.Length == 0 ? "" : go[Math.Min(i, go.Length - 1)], t = to.Length == 0 ? "" : to[Math.Min(i, to.Length - 1)];
+                if (Regions.IsAny(g) && Regions.IsAny(t)) continue;   // 全国 to 全国: no route chosen
                 lines.Add(new[] { CodeOrText(g), CodeOrText(t) });
             }
             return lines;
@@ -423,7 +424,7 @@ namespace PlatformServer
             foreach (string pair in (text ?? "").Split(new[] { ',', '，', ';', '；', '`', '、', '|' }, StringSplitOptions.RemoveEmptyEntries))
             {
                 string[] ends = pair.Split(new[] { '-', '→', '>', '~', '—', '至' }, StringSplitOptions.RemoveEmptyEntries);
-                if (ends.Length == 0) continue;
+                if (ends.Length == 0 || (Regions.IsAny(ends[0]) && Regions.IsAny(ends[ends.Length - 1]))) continue;
                 lines.Add(new[] { CodeOrText(ends[0]), CodeOrText(ends.Length > 1 ? ends[ends.Length - 1] : "") });
             }
             return lines;
