@@ -1,5 +1,5 @@
 // Part of the stand-in for the platform server (which we don't have), written from the client's calls
-// in 002_BrataLia/src/LanmeLor/BLLhuoyunHttps.cs and the rules in notes/conventions.md.
+// in 002_BrataLia/src/LanmeLor/BLLhuoyunHttps.cs and the choices listed in the README's Stand-ins section.
 // This file: start-up, the HttpListener loop, request parsing, routing and replies.
 //
 // Usage: mono PlatformServer.exe <port> [settings.json]
