@@ -1,8 +1,4 @@
-using System;
 using System.Collections.Generic;
-using System.ComponentModel;
-using System.Drawing;
-using System.Windows.Forms;
 using BrataLia.COL;
 
 namespace BrataLia.UIL.MyCustom
@@ -11,94 +7,8 @@ namespace BrataLia.UIL.MyCustom
     /// Singleton panel hosted by frmCustomMate: the trucks matching one of my goods. Set sGoodsId
     /// and sAllNum before reading Instance; a double-click opens the truck's detail.
     /// </summary>
-    public class MateGoods : UserControl
+    public class MateGoods : MateList
     {
-        #region 界面控件
-        private System.ComponentModel.IContainer components = null;
-        private System.Windows.Forms.DataGridView dgvSelect;
-        private System.Windows.Forms.DataGridViewTextBoxColumn TruckId;
-        private System.Windows.Forms.DataGridViewTextBoxColumn TruckDescriptions;
-        private SelveNo.UIL.UserControls.LoadingProgress proWait;
-
-        protected override void Dispose(bool disposing)
-        {
-            if (disposing && (components != null))
-            {
-                components.Dispose();
-            }
-            base.Dispose(disposing);
-        }
-
-        private void InitializeComponent()
-        {
-            this.dgvSelect = new System.Windows.Forms.DataGridView();
-            this.TruckId = new System.Windows.Forms.DataGridViewTextBoxColumn();
-            this.TruckDescriptions = new System.Windows.Forms.DataGridViewTextBoxColumn();
-            this.proWait = new SelveNo.UIL.UserControls.LoadingProgress();
-            ((System.ComponentModel.ISupportInitialize)(this.dgvSelect)).BeginInit();
-            this.SuspendLayout();
-            // 
-            // dgvSelect
-            // 
-            this.dgvSelect.AllowUserToAddRows = false;
-            this.dgvSelect.AllowUserToResizeRows = false;
-            this.dgvSelect.BackgroundColor = System.Drawing.Color.White;
-            this.dgvSelect.BorderStyle = System.Windows.Forms.BorderStyle.None;
-            this.dgvSelect.ColumnHeadersDefaultCellStyle.Font = new System.Drawing.Font("微软雅黑", 12F);
-            this.dgvSelect.ColumnHeadersHeight = 30;
-            this.dgvSelect.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.DisableResizing;
-            this.dgvSelect.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {
-            this.TruckId,
-            this.TruckDescriptions});
-            this.dgvSelect.DefaultCellStyle.SelectionBackColor = System.Drawing.Color.LightCyan;
-            this.dgvSelect.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.dgvSelect.GridColor = System.Drawing.Color.Gainsboro;
-            this.dgvSelect.MultiSelect = false;
-            this.dgvSelect.Name = "dgvSelect";
-            this.dgvSelect.ReadOnly = true;
-            this.dgvSelect.RowHeadersVisible = false;
-            this.dgvSelect.RowTemplate.Height = 78;
-            this.dgvSelect.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
-            this.dgvSelect.ShowCellToolTips = false;
-            this.dgvSelect.CellDoubleClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.dgvSelect_CellDoubleClick);
-            this.dgvSelect.CellPainting += new System.Windows.Forms.DataGridViewCellPaintingEventHandler(this.dgvSelect_CellPainting);
-            // 
-            // TruckId
-            // 
-            this.TruckId.HeaderText = "id";
-            this.TruckId.Name = "TruckId";
-            this.TruckId.Visible = false;
-            // 
-            // TruckDescriptions
-            // 
-            this.TruckDescriptions.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.Fill;
-            this.TruckDescriptions.HeaderText = "匹配车源（双击查看车源详情）";
-            this.TruckDescriptions.Name = "TruckDescriptions";
-            this.TruckDescriptions.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
-            // 
-            // proWait
-            // 
-            this.proWait.Location = new System.Drawing.Point(370, 200);
-            this.proWait.Name = "proWait";
-            this.proWait.RingThickness = 16;
-            this.proWait.Size = new System.Drawing.Size(128, 128);
-            this.proWait.Style = SelveNo.UIL.UserControls.LoadingProgressStyle.Circle;
-            this.proWait.Visible = false;
-            // 
-            // MateGoods
-            // 
-            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.None;
-            this.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(249)))), ((int)(((byte)(249)))), ((int)(((byte)(249)))));
-            this.Controls.Add(this.proWait);
-            this.Controls.Add(this.dgvSelect);
-            this.Name = "MateGoods";
-            this.Size = new System.Drawing.Size(868, 565);
-            ((System.ComponentModel.ISupportInitialize)(this.dgvSelect)).EndInit();
-            this.ResumeLayout(false);
-        }
-        #endregion
-
-        #region 单例实现
         private static MateGoods instance;
 
         /// <summary>
@@ -123,126 +33,37 @@ namespace BrataLia.UIL.MyCustom
                 {
                     instance = new MateGoods();
                 }
-                instance.dgvSelect.Rows.Clear();
-                instance.lwSelectMateGoods();
+                instance.lwSelectMate();
                 return instance;
             }
         }
 
         private MateGoods()
+            : base("MateGoods", "Truck", "车源", "可装货时间")
         {
-            this.InitializeComponent();
-            this.Dock = DockStyle.Fill;
-        }
-        #endregion
-
-        #region 匹配车源
-        private void lwSelectMateGoods()
-        {
-            try
-            {
-                proWait.Start();
-                proWait.Visible = true;
-
-                BackgroundWorker bw = new BackgroundWorker();
-                bw.DoWork += new DoWorkEventHandler(this.bw_cmdSelectMateGoods);
-                bw.RunWorkerCompleted += new RunWorkerCompletedEventHandler(this.bw_exeSelectMateGoods);
-                bw.RunWorkerAsync(sGoodsId);
-            }
-            catch (Exception ex)
-            {
-                MessageBox.Show(ex.Message);
-            }
         }
 
-        private void bw_cmdSelectMateGoods(object sender, DoWorkEventArgs e)
+        protected override List<ColGoodsList> cmdGetMate()
         {
-            try
-            {
-                // A failed request leaves Result null, like the lists of DefaultList.
-                e.Result = LanmeLor.BLLhuoyunHttps.cmdGetMateGoods((string)e.Argument, "2", "99");
-            }
-            catch
-            {
-
-            }
-        }
-
-        private void bw_exeSelectMateGoods(object sender, RunWorkerCompletedEventArgs e)
-        {
-            try
-            {
-                proWait.Stop();
-                proWait.Visible = false;
-
-                if (e.Result == null)
-                {
-                    return;
-                }
-                if (this.Parent == null)
-                {
-                    return;
-                }
-
-                dgvSelect.Rows.Clear();
-                foreach (ColGoodsList cgl in (List<ColGoodsList>)e.Result)
-                {
-                    // Title before 'ǀ', subtitle after it, as CellPainting draws them.
-                    string sFd = string.Format("{0} → {1}，{2}ǀ可装货时间：{3}", cgl.Go_region.Trim(), cgl.To_region.Trim(),
-                        cgl.Descriptions.Trim(), LanmeLor.ModuleBLL.ConvertDateStr(cgl.Go_time.Trim()));
-                    dgvSelect.Rows.Add(cgl.Id.Trim(), sFd);
-                }
-            }
-            catch
-            {
-
-            }
-        }
-
-        /// <summary>
-        /// 自绘单元格内容
-        /// </summary>
-        private void dgvSelect_CellPainting(object sender, DataGridViewCellPaintingEventArgs e)
-        {
-            if (e.RowIndex < 0 || e.ColumnIndex != 1)
-                return;// 不处理表头
-            e.PaintBackground(e.ClipBounds, (e.State & DataGridViewElementStates.Selected) != 0);
-            string[] info = e.Value.ToString().Split('ǀ');
-            using (Font fontTitle = new Font("微软雅黑", 15, FontStyle.Regular))
-            using (Font fontBase = new Font("微软雅黑", 12, FontStyle.Regular))
-            {
-                e.Graphics.DrawString(info[0], fontTitle, Brushes.DarkSlateGray, e.CellBounds.X + 10, e.CellBounds.Y + 10);
-                e.Graphics.DrawString(info[1], fontBase, Brushes.DimGray, e.CellBounds.X + 10, e.CellBounds.Y + 45);
-            }
-            e.Handled = true;
+            return LanmeLor.BLLhuoyunHttps.cmdGetMateGoods(sGoodsId, "2", "99");
         }
 
         /// <summary>
         /// Opens the truck's detail with my goods as the linked goods, which marks the match seen;
         /// then reads my goods' counts again into sAllNum.
         /// </summary>
-        private void dgvSelect_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
+        protected override void lgShowDetail(string sTruckId)
         {
-            try
-            {
-                if (e.RowIndex < 0) { return; } // 不处理表头
+            frmTruckInfo.sTruckId = sTruckId;
+            frmTruckInfo.sGoodsId = sGoodsId;
+            frmTruckInfo.Instance.ShowDialog();
 
-                frmTruckInfo.sTruckId = dgvSelect["TruckId", e.RowIndex].Value.ToString();
-                frmTruckInfo.sGoodsId = sGoodsId;
-                frmTruckInfo.Instance.ShowDialog();
-
-                ColGoodsInfo cgi = new ColGoodsInfo();
-                ColUserInfo cui = new ColUserInfo();
-                if (LanmeLor.BLLhuoyunHttps.cmdGetGoodsInfo(sGoodsId, "-1", ref cgi, ref cui))
-                {
-                    sAllNum = string.Format("{0}ǀ{1}ǀ{2}", cgi.Unread_num.Trim(), cgi.Readed_num.Trim(), cgi.Attention_num.Trim());
-                }
-            }
-            catch (Exception ex)
+            ColGoodsInfo cgi = new ColGoodsInfo();
+            ColUserInfo cui = new ColUserInfo();
+            if (LanmeLor.BLLhuoyunHttps.cmdGetGoodsInfo(sGoodsId, "-1", ref cgi, ref cui))
             {
-                MessageBox.Show(ex.Message);
+                sAllNum = string.Format("{0}ǀ{1}ǀ{2}", cgi.Unread_num.Trim(), cgi.Readed_num.Trim(), cgi.Attention_num.Trim());
             }
         }
-        #endregion
     }
 }
