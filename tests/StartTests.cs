@@ -24,8 +24,11 @@ namespace Tests
         public void NewerVersionWritesUpdateXmlAndStartsTheUpdater()
         {
             string dir = NewAppFolder();
-            // A managed exe that ends at once stands for the updater beside the client.
-            Exe.WriteQuiet(dir + "update.exe");
+            // The updater is started from the program's own folder: a managed exe there stands for
+            // it and leaves a file in the folder it was started in.
+            string updater = Path.Combine(Application.StartupPath, "update.exe");
+            string ran = Path.Combine(Application.StartupPath, "update.ran");
+            Exe.WriteQuiet(updater, "System.IO.File.WriteAllText(\"update.ran\", \"\");");
             try
             {
                 Stub.Setting("version", UserData.g_sEdition);
@@ -38,11 +41,14 @@ namespace Tests
                 System.Data.DataSet ds = new System.Data.DataSet();
                 ds.ReadXml(dir + "update.XML");
                 Assert.Equal("99.0.0.0", ds.Tables[0].Rows[0]["version"]);
+                Ui.Until(() => File.Exists(ran));
             }
             finally
             {
                 Stub.Setting("version", UserData.g_sEdition);
                 Stub.Setting("force_update", "0");
+                File.Delete(updater);
+                File.Delete(ran);
             }
         }
 

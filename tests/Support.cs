@@ -95,14 +95,17 @@ namespace Tests
 
     public static class Exe
     {
-        /// <summary>Writes a managed exe that ends at once, to stand where a program is started.</summary>
-        public static void WriteQuiet(string path)
+        /// <summary>
+        /// Writes a managed exe that runs the given statements (none: it ends at once), to stand
+        /// where a program is started.
+        /// </summary>
+        public static void WriteQuiet(string path, string body = "")
         {
             System.CodeDom.Compiler.CompilerParameters options = new System.CodeDom.Compiler.CompilerParameters();
             options.GenerateExecutable = true;
             options.OutputAssembly = path;
             System.CodeDom.Compiler.CompilerResults result = new Microsoft.CSharp.CSharpCodeProvider()
-                .CompileAssemblyFromSource(options, "static class P { static void Main() { } }");
+                .CompileAssemblyFromSource(options, "static class P { static void Main() { " + body + " } }");
             Assert.Empty(result.Errors);
         }
     }

@@ -62,8 +62,8 @@ namespace BrataLia
                 ds.WriteXml(UserData.strMyDocumentsPath + "update.XML");
             }
             Process p = new Process();
-            p.StartInfo.FileName = UserData.strAppPath + "update.exe";
-            p.StartInfo.WorkingDirectory = UserData.strAppPath;
+            p.StartInfo.FileName = Path.Combine(Application.StartupPath, "update.exe");
+            p.StartInfo.WorkingDirectory = Application.StartupPath;
             p.Start();
             return dr["force_update"].ToString().Trim() == "1";
         }
