@@ -261,9 +261,8 @@ namespace Tests
                     messages = Ui.Answer(DialogResult.OK, send.PerformClick);
                 }, () => Ui.Find<Button>(f, "btnComplain").PerformClick());
             });
-            // Disposed here, with the message box it owns: under Mono, finalizing the two in the
-            // wrong order fails on the finalizer thread and ends the test run.
-            dialog.Dispose();
+            // The detail form disposes it: under Mono, a dialog left to the finalizer fails there.
+            Assert.True(dialog.IsDisposed);
             Assert.Equal(new[] { "投诉提交成功" }, messages);
         }
 

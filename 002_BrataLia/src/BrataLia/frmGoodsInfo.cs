@@ -355,6 +355,8 @@ namespace BrataLia
             // The complaint is filed against the goods id only, with an empty truck id.
             mfrmGoodsInfoComplain.sTruckId = "";
             mfrmGoodsInfoComplain.ShowDialog();
+            // Disposed once closed: under Mono a dialog left to the finalizer may fail there and end the program.
+            mfrmGoodsInfoComplain.Dispose();
         }
 
         private void lnkBDMap_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)

@@ -326,6 +326,8 @@ namespace BrataLia
             mfrmGoodsInfoComplain.sGoodsId = "";
             mfrmGoodsInfoComplain.sTruckId = sTruckId;
             mfrmGoodsInfoComplain.ShowDialog();
+            // Disposed once closed: under Mono a dialog left to the finalizer may fail there and end the program.
+            mfrmGoodsInfoComplain.Dispose();
         }
 
         private void lnkPayProcessInfo_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
