@@ -198,16 +198,17 @@ namespace Tests
         [Fact]
         public void ScrollingToTheBottomLoadsTheNextPage()
         {
-            NewTruck("翻页", "粤P1");
-            UserData.iPageCount = 2;
+            // A page of ten rows of 60 pixels overflows the grid, so that it can be scrolled.
+            for (int i = 0; i < 10; i++)
+                NewTruck("翻页", "粤P" + i);
+            UserData.iPageCount = 10;
             try
             {
                 Default g = Open();
                 DataGridView dgv = Grid(g);
-                Assert.Equal(2, dgv.Rows.Count);
-                typeof(DataGridView).GetMethod("OnScroll", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(dgv, new object[] {
-                    new ScrollEventArgs(ScrollEventType.SmallIncrement, 0, dgv.Rows.Count - dgv.DisplayedRowCount(false), ScrollOrientation.VerticalScroll) });
-                Ui.Until(() => dgv.Rows.Count > 2);
+                Assert.Equal(10, dgv.Rows.Count);
+                Ui.ScrollDown(dgv, () => dgv.Rows.Count > 10);
+                Ui.Until(() => dgv.Rows.Count > 10);
                 Assert.Equal(dgv.Rows.Count, dgv.Rows.Cast<DataGridViewRow>().Select(r => r.Cells["UserId"].Value).Distinct().Count());
             }
             finally

@@ -185,14 +185,12 @@ namespace Tests
                     List<string> first = Column(plaza, "Id");
                     Assert.Equal(10, first.Count);
 
-                    // The Scroll event as Windows raises it once the last row is in view (under Mono
-                    // the grid reports every scroll as horizontal, in pixels).
-                    int top = dgv.Rows.Count - dgv.DisplayedRowCount(false);
-                    Invoke(dgv, "OnScroll", new ScrollEventArgs(ScrollEventType.SmallIncrement, top - 1, top, ScrollOrientation.VerticalScroll));
+                    Ui.ScrollDown(dgv, () => dgv.Rows.Count > 10);
                     Ui.Until(() => dgv.Rows.Count > 10);
                     List<string> all = Column(plaza, "Id");
                     Assert.Equal(first, all.Take(10));
                     Assert.True(int.Parse(all[10]) < int.Parse(first[9]));
+                    Assert.Equal(all.Count, all.Distinct().Count());
                 });
             }
             finally

@@ -185,6 +185,23 @@ namespace Tests
             }
         }
 
+        /// <summary>
+        /// Scrolls the grid down a line at a time through its vertical scroll bar, as its down
+        /// arrow does, until the condition holds (or a hundred lines).
+        /// </summary>
+        public static void ScrollDown(DataGridView dgv, Func<bool> condition)
+        {
+            ScrollBar bar = (ScrollBar)typeof(DataGridView).GetProperty("VerticalScrollBar", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(dgv);
+            Assert.True(bar.Visible);
+            for (int i = 0; i < 100 && !condition(); i++)
+            {
+                ScrollEventArgs e = new ScrollEventArgs(ScrollEventType.SmallIncrement, bar.Value, Math.Min(bar.Value + bar.SmallChange, bar.Maximum - bar.LargeChange + 1));
+                typeof(ScrollBar).GetMethod("OnScroll", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(bar, new object[] { e });
+                bar.Value = e.NewValue;
+                Pump(100);
+            }
+        }
+
         /// <summary>Pumps messages for a while.</summary>
         public static void Pump(int ms = 300)
         {

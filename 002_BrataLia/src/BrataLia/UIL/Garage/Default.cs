@@ -19,6 +19,7 @@ namespace BrataLia.UIL.Garage
         private int iGetMyCount = 1;
         private int iSearchMyCount = 1;
         private bool bParmSearch = false;
+        private DataGridViewRow mRowMoreAsked;   // the last row when the next page was last asked for
         /// <summary>
         /// Reading this property always resets the shared control. It replaces the list, clears the
         /// grid, goes back to page 1 and starts a fresh background load, so every access costs a
@@ -559,15 +560,16 @@ namespace BrataLia.UIL.Garage
         {
             try
             {
-                if (e.ScrollOrientation != ScrollOrientation.VerticalScroll)
+                // This fires once each time a new last row comes into view, whatever orientation
+                // and values the scroll carries (Mono's grid reports every scroll as horizontal, in
+                // pixels, raises it several times, and marks rows displayed only when it paints
+                // them: Update paints the scrolled grid first). The page counter is advanced before
+                // the request, so the worker asks for the next page.
+                this.dgvSelectMy.Update();
+                DataGridViewRow mRowLast = this.dgvSelectMy.Rows.Count > 0 ? this.dgvSelectMy.Rows[this.dgvSelectMy.Rows.Count - 1] : null;
+                if (mRowLast != null && mRowLast.Displayed && mRowLast != mRowMoreAsked)
                 {
-                    return;
-                }
-                // This fires when the first displayed row reaches the last full page of rows. For
-                // example, with 20 rows and 8 fully shown, it fires at NewValue 12. The page
-                // counter is advanced before the request, so the worker asks for the next page.
-                if (e.NewValue == this.dgvSelectMy.Rows.Count - this.dgvSelectMy.DisplayedRowCount(false))
-                {
+                    mRowMoreAsked = mRowLast;
                     // bParmSearch decides which query the extra page comes from. Each loader sets
                     // this flag, so paging follows the list that was loaded last.
                     if (!bParmSearch)

@@ -37,6 +37,7 @@ namespace BrataLia.UIL.GoodsPlaza
         /// </summary>
         private bool bFrmComplete;
         private int iRefreshTime;   // 设置刷新时间：秒
+        private DataGridViewRow mRowMoreAsked;   // the last row when older goods were last asked for
 
         protected override void Dispose(bool disposing)
         {
@@ -422,16 +423,15 @@ namespace BrataLia.UIL.GoodsPlaza
         {
             try
             {
-                if (e.ScrollOrientation != ScrollOrientation.VerticalScroll)
+                // The older goods are asked for once each time a new last row comes into view,
+                // whatever orientation and values the scroll carries (Mono's grid reports every
+                // scroll as horizontal, in pixels, raises it several times, and marks rows
+                // displayed only when it paints them: Update paints the scrolled grid first).
+                dgvSelect.Update();
+                DataGridViewRow mRowLast = dgvSelect.Rows.Count > 0 ? dgvSelect.Rows[dgvSelect.Rows.Count - 1] : null;
+                if (mRowLast != null && mRowLast.Displayed && mRowLast != mRowMoreAsked)
                 {
-                    return;
-                }
-
-                // NewValue is the first displayed row index, so this equality holds only when the
-                // last row is in view. Example: 50 rows with 10 fully shown triggers at 40. A
-                // scroll that skips past that exact value loads nothing.
-                if (e.NewValue == (dgvSelect.Rows.Count - dgvSelect.DisplayedRowCount(false)))
-                {
+                    mRowMoreAsked = mRowLast;
                     LanmeLor.UserData.sGoodsCurGoId = cmbGoodsGo.lgGetSelectId().Trim();
                     LanmeLor.UserData.sGoodsCurToId = cmbGoodsTo.lgGetSelectId().Trim();
                     lwGetMoreGoodsList();
