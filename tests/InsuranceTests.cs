@@ -35,10 +35,18 @@ namespace Tests
             Ui.Find<nComboBox>(scr, "cmbPackType").SelectedIndex = 1;
             Ui.Find<nComboBox>(scr, "cmbGoodsType1").SelectedIndex = 0;
             Ui.Find<nComboBox>(scr, "cmbGoodsType2").SelectedIndex = 0;
-            Ui.Find<nTextBox>(scr, "txtNumber").Text = "粤A12345";
+            Plate(scr, "粤A12345");
             Ui.Find<nTextBox>(scr, "txtFromArea").Text = "广州";
             Ui.Find<nTextBox>(scr, "txtToArea").Text = "长沙";
             return scr;
+        }
+
+        /// <summary>Enters the plate box, which opens the plate picker, and presses the keys there.</summary>
+        private static void Plate(BrataLia.UIL.Insurance.Default scr, string sKeys)
+        {
+            typeof(Control).GetMethod("OnEnter", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(Ui.Find<nTextBox>(scr, "txtNumber"), new object[] { EventArgs.Empty });
+            foreach (char c in sKeys)
+                Ui.Find<Button>(Ui.Find<nTruckNumber>(scr, "selNumber"), "btnKey" + c).PerformClick();
         }
 
         [Fact]
@@ -50,6 +58,9 @@ namespace Tests
             var msgs = Ui.Answer(DialogResult.OK, () => Ui.Find<Button>(scr, "btnNext").PerformClick());
             Assert.Contains("已提交投保请求", msgs.Single());
             Assert.Equal("", Ui.Find<nTextBox>(scr, "txtGoodsName").Text);
+            // The next plate is composed afresh.
+            Plate(scr, "粤");
+            Assert.Equal("粤", Ui.Find<nTextBox>(scr, "txtNumber").Text);
 
             Ui.Find<TabControl>(scr, "tabSelect").SelectedIndex = 1;
             DataGridView dgv = Ui.Find<DataGridView>(scr, "dgvSelect");

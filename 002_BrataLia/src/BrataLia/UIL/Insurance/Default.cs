@@ -207,12 +207,13 @@ namespace BrataLia.UIL.Insurance
         /// </summary>
         private void lgClearFrm()
         {
-            // Only free-text fields are cleared. Type selections, packing, dates, rate and premium
-            // keep their values.
+            // Only free-text fields are cleared, the plate picker with its box. Type selections,
+            // packing, dates, rate and premium keep their values.
             txtPerson.Text = "";
             txtAmount.Text = "";
             txtGoodsName.Text = "";
             txtNumber.Text = "";
+            selNumber.TruckNuber = "";
 
             txtFromArea.Text = "";
             txtToArea.Text = "";
