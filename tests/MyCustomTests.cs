@@ -108,7 +108,7 @@ namespace Tests
             Assert.Equal(new[] { "暂无匹配车源，若有新的匹配车源将推送到你手机，请打开网络留意查收。" },
                 Ui.Answer(DialogResult.OK, () => DoubleClick(dgv, Row(dgv, "GoodsDescriptions", sNone), "GoodsDescriptions")));
 
-            int iUnread = int.Parse(row.Cells["GoodsRecord"].Value.ToString().Split('ǀ')[0]);
+            string[] before = row.Cells["GoodsRecord"].Value.ToString().Split('ǀ');
             string sDriver = null;
             Ui.OnDialog<frmCustomMate>(f => true, delegate (frmCustomMate f)
             {
@@ -123,7 +123,10 @@ namespace Tests
             }, () => DoubleClick(dgv, row, "GoodsDescriptions"));
 
             Assert.Equal("王师傅", sDriver);
-            Assert.Equal(iUnread - 1, int.Parse(row.Cells["GoodsRecord"].Value.ToString().Split('ǀ')[0]));
+            // 未读 one less, 已读 one more.
+            string[] after = row.Cells["GoodsRecord"].Value.ToString().Split('ǀ');
+            Assert.Equal(int.Parse(before[0]) - 1, int.Parse(after[0]));
+            Assert.Equal(int.Parse(before[1]) + 1, int.Parse(after[1]));
         }
 
         [Fact]

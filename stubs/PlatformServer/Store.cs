@@ -236,7 +236,7 @@ namespace PlatformServer
                 ["descriptions"] = Descriptions(l), ["description"] = l.Description,
                 ["created_at"] = l.Published.ToString("yyyy-MM-dd HH:mm:ss", CultureInfo.InvariantCulture),
                 ["record_num"] = CallCount(l).ToString(),
-                ["readed_num"] = matches.Count.ToString(),
+                ["readed_num"] = matches.Count(m => ReadPairs.Contains(PairKey(l.UserId, l, m))).ToString(),
                 ["unread_num"] = matches.Count(m => !ReadPairs.Contains(PairKey(l.UserId, l, m))).ToString(),
                 ["attention_num"] = l.Viewers.Count.ToString(),
             };
