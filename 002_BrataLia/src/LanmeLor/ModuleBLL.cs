@@ -641,7 +641,7 @@ namespace LanmeLor
                         }
                         else if (bPartyA && bDeposit)
                         {
-                            strCommand = "核实成功，定货押金将由易运宝转给你";
+                            strCommand = "核实成功后，定货押金将由易运宝转给你";
                         }
                         else
                         {

@@ -96,7 +96,7 @@ namespace BrataLia.UIL.MyContract
             this.txtSettingsSub.Text = lgStr(c.Settings_sub_id);
             this.txtLoad.Text = lgStr(c.Load);
             this.txtVolume.Text = lgStr(c.Volume);
-            this.txtGoTime.Text = lgStr(c.Go_time);
+            this.txtGoTime.Text = lgStr(c.Go_time).Replace('+', ' ');
             this.txtTotal.Text = lgStr(c.Total);
             this.cmbTMethod.Text = lgStr(c.T_method).Length == 0 ? "货到付运费" : lgStr(c.T_method);
             // The signed list shows only contracts whose A_method names 定货押金 or 中介费.
