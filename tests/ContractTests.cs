@@ -21,6 +21,13 @@ namespace Tests
         private const string Owner = "13800000002", Requester = "13800000001";
         private static Form host;
 
+        public ContractTests()
+        {
+            // As in the program, the screens' workers report back on the window's thread: xunit's
+            // own context would run their completion on the thread pool.
+            System.Threading.SynchronizationContext.SetSynchronizationContext(new WindowsFormsSynchronizationContext());
+        }
+
         /// <summary>A fresh goods of the owner's; logged in as the owner.</summary>
         private static string NewGoods()
         {
@@ -257,6 +264,8 @@ namespace Tests
             List<string> msgs = null;
             OnContract(() => ShowStep("Select", Request(goodsId), null, null), f =>
             {
+                // The server's empty requester list reads as none.
+                Ui.Until(() => Ui.Find<Label>(f, "lbContractRequest").Text.StartsWith("有 0 个请求定此货"));
                 Ui.Find<nTextBox>(f, "txtToMobile").Text = "13800000003";
                 Ui.Find<Button>(f, "btnSend").PerformClick();
                 partyB = Ui.Find<Label>(f, "lbPartyB").Text;

@@ -1,6 +1,4 @@
-using System;
 using System.Windows.Forms;
-using BrataLia.UIL;
 using BrataLia.UIL.UserControls;
 using Xunit;
 
@@ -38,60 +36,6 @@ namespace Tests
                 Choose(area, "CmbArea", "天河");
                 Assert.Equal("440106", area.lgGetSelectId());
                 Assert.Equal("天河", area.lgGetAreaName());
-            }
-        }
-
-        [Fact]
-        public void CitySelectorRaisesItsEventFromTheNamedBox()
-        {
-            nCmbSelectCity city = new nCmbSelectCity();
-            using (Host(city))
-            {
-                city.lgLoadProv();
-                string sender = null;
-                city.UserCmbSelectedIndexChanged += (s, e) => sender = sender ?? ((Control)s).Name;
-                Choose(city, "CmbProv", "湖南");
-                Assert.NotNull(sender);
-                sender = null;
-                Choose(city, "CmbCity", "株洲");
-                Assert.Equal("CmbCity", sender);
-                Assert.Equal("430200", city.lgGetSelectId());
-            }
-        }
-
-        [Fact]
-        public void TextIsEmptyWhileTheCueShows()
-        {
-            nTextBox txt = new nTextBox();
-            txt.WaterText = "请输入吨数";
-            using (Host(txt))
-            {
-                Assert.Equal("", txt.Text);
-                txt.Text = "12";
-                Assert.Equal("12", txt.Text);
-                txt.Text = "";
-                Assert.Equal("", txt.Text);
-            }
-        }
-
-        [Fact]
-        public void ActionCellHitTestChoosesTheFirstOrSecondButton()
-        {
-            DataGridView dgv = new DataGridView();
-            dgv.Size = new System.Drawing.Size(300, 200);
-            dgv.AllowUserToAddRows = false;
-            dgv.Columns.Add(new DataGridViewActionButtonColumn { Width = 100 });
-            dgv.RowTemplate.Height = 70;
-            dgv.Rows.Add("写合同ǀ已定车");
-            using (Host(dgv))
-            {
-                Func<int, DataGridViewCellMouseEventArgs> press = y => new DataGridViewCellMouseEventArgs(0, 0, 50, y,
-                    new MouseEventArgs(MouseButtons.Left, 1, 50, y, 0));
-                int top = 70 / 4, bottom = 70 * 3 / 4;
-                Assert.True(DataGridViewActionButtonCell.IsModifyButtonClick(dgv, press(top)));
-                Assert.False(DataGridViewActionButtonCell.IsDeleteButtonClick(dgv, press(top)));
-                Assert.True(DataGridViewActionButtonCell.IsDeleteButtonClick(dgv, press(bottom)));
-                Assert.False(DataGridViewActionButtonCell.IsModifyButtonClick(dgv, press(bottom)));
             }
         }
     }

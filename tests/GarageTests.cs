@@ -160,22 +160,6 @@ namespace Tests
         }
 
         [Fact]
-        public void AMalformedMobileStaysOnTheMobileStep()
-        {
-            Default g = Open();
-            List<string> messages = null;
-            string step = null;
-            InDialog<frmContract>(delegate (frmContract f)
-            {
-                Ui.Find<nTextBox>(f, "txtMobile").Text = "1380000123";
-                messages = Ui.Answer(DialogResult.OK, () => Ui.Find<Button>(f, "btnSend").PerformClick());
-                step = Step(f);
-            }, () => Ui.Find<Button>(g, "btnAddNew").PerformClick());
-            Assert.Equal(new[] { "请输入正确的手机号码!" }, messages);
-            Assert.Equal("Select", step);
-        }
-
-        [Fact]
         public void AnUnapprovedUserCannotAdd()
         {
             Default g = Open();

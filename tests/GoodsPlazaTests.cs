@@ -28,6 +28,13 @@ namespace Tests
                 f.Owner = null;
         }
 
+        public GoodsPlazaTests()
+        {
+            // As in the program, the screens' workers report back on the window's thread: xunit's
+            // own context would run their completion on the thread pool.
+            System.Threading.SynchronizationContext.SetSynchronizationContext(new WindowsFormsSynchronizationContext());
+        }
+
         public void Dispose()
         {
             Unown();

@@ -14,6 +14,13 @@ namespace Tests
         /// <summary>Stands in for the main window's content panel: cleared, not closed, between tests.</summary>
         private static readonly Form host = new Form();
 
+        public InsuranceTests()
+        {
+            // As in the program, the screens' workers report back on the window's thread: xunit's
+            // own context would run their completion on the thread pool.
+            System.Threading.SynchronizationContext.SetSynchronizationContext(new WindowsFormsSynchronizationContext());
+        }
+
         /// <summary>
         /// The screen as the main window shows it, past the agreement, with every field filled
         /// (基本险+盗抢, 2.5 万); returns the unique goods name used.

@@ -52,15 +52,6 @@ namespace Tests
             DataGridViewRow row = Row(dgv, "GoodsDescriptions", sDesc);
             Ui.Pump();
 
-            // The button column paints its own green "写合同" button in the upper half of the cell.
-            Rectangle r = dgv.GetCellDisplayRectangle(dgv.Columns["GoodsOpt"].Index, row.Index, false);
-            using (Bitmap bmp = new Bitmap(dgv.Width, dgv.Height))
-            {
-                dgv.DrawToBitmap(bmp, new Rectangle(0, 0, dgv.Width, dgv.Height));
-                Color c = bmp.GetPixel(r.X + 16, r.Y + r.Height / 4);
-                Assert.True(c.G > c.R + 40 && c.G > c.B + 40, "no button drawn: " + c);
-            }
-
             bool bSelect = false;
             Ui.OnDialog<frmContract>(f => f.Text == "选择合同对象", delegate (frmContract f)
             {

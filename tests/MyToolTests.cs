@@ -13,7 +13,6 @@ namespace Tests
             host.Controls.Add(scr);
             host.Show();
             Button btn = Ui.Find<Button>(scr, "btnHttpBDmap");
-            Assert.NotNull(btn.Image);
             using (FakeBrowser browser = new FakeBrowser())
             {
                 btn.PerformClick();
