@@ -57,7 +57,7 @@ namespace BrataLia
         /// Clears the content panel, then adds the screen: a screen whose Parent is null drops
         /// the results of the work it had started.
         /// </summary>
-        public void lgShowControl(Control ctr)
+        private void lgShowControl(Control ctr)
         {
             this.pnMain.Controls.Clear();
             this.pnMain.Controls.Add(ctr);
@@ -78,7 +78,7 @@ namespace BrataLia
         /// The screens' eRefreshUnreadExist requests: refresh the match notice, or open the
         /// publishing screen on the goods (0) or truck (1) tab.
         /// </summary>
-        public void lgRefreshUnreadExist(object sender, EventArgs e, string sType)
+        private void lgRefreshUnreadExist(object sender, EventArgs e, string sType)
         {
             try
             {

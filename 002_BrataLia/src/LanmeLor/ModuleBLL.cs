@@ -242,65 +242,26 @@ namespace LanmeLor
         #region 日期与时间
 
         /// <summary>
-        /// Reads the date, and the time when there is one, from the forms the server sends:
-        /// "2014-3-5+8" or "2014-3-5 8" (go_time, hour after the '+', which may arrive as a space),
-        /// "2014-3-5:9" (hour only), "2014-03-05 14:30:00" (address_time), "2014/3/5",
-        /// "2014年3月5日", and a Unix time of 10 digits (seconds) or 13 digits (milliseconds),
-        /// read as local time. bHasTime is false when only a date was found.
+        /// Reads the date, and the time when there is one, from the two forms the server sends:
+        /// "2014-3-5+8" (go_time: hour, maybe minutes, after the '+') and "2014-03-05 14:30:00"
+        /// (address_time). bHasTime is false when only a date was found.
         /// </summary>
         private static bool lgParseDateTime(string strValue, out DateTime dtValue, out bool bHasTime)
         {
-            dtValue = DateTime.MinValue;
             bHasTime = false;
-            try
+            string[] arrParts = (strValue ?? "").Trim().Split(new char[] { '+', ' ' }, 2);
+            if (!DateTime.TryParseExact(arrParts[0], "yyyy-M-d", CultureInfo.InvariantCulture, DateTimeStyles.None, out dtValue))
             {
-                if (strValue == null) return false;
-                string strTemp = strValue.Trim();
-                if (strTemp.Length == 0) return false;
-
-                if (Regex.IsMatch(strTemp, @"^[0-9]{10}$|^[0-9]{13}$"))
-                {
-                    long lSeconds = long.Parse(strTemp, CultureInfo.InvariantCulture);
-                    if (strTemp.Length == 13) lSeconds = lSeconds / 1000;
-                    dtValue = new DateTime(1970, 1, 1, 0, 0, 0, DateTimeKind.Utc).AddSeconds(lSeconds).ToLocalTime();
-                    bHasTime = true;
-                    return true;
-                }
-
-                Match mMatch = Regex.Match(strTemp,
-                    @"^([0-9]{4})\s*[-/.年]\s*([0-9]{1,2})\s*[-/.月]\s*([0-9]{1,2})(?:\s*日)?(?:(?:\s*[+:T]\s*|\s+)([0-9]{1,2})(?:\s*[:点时]\s*([0-9]{1,2}))?(?:\s*[:分]\s*([0-9]{1,2}))?)?");
-                if (!mMatch.Success) return false;
-
-                int iYear = int.Parse(mMatch.Groups[1].Value, CultureInfo.InvariantCulture);
-                int iMonth = int.Parse(mMatch.Groups[2].Value, CultureInfo.InvariantCulture);
-                int iDay = int.Parse(mMatch.Groups[3].Value, CultureInfo.InvariantCulture);
-                if (iMonth < 1 || iMonth > 12 || iDay < 1 || iDay > DateTime.DaysInMonth(iYear, iMonth)) return false;
-
-                int iHour = 0, iMinute = 0, iSecond = 0;
-                if (mMatch.Groups[4].Success)
-                {
-                    iHour = int.Parse(mMatch.Groups[4].Value, CultureInfo.InvariantCulture);
-                    if (mMatch.Groups[5].Success) iMinute = int.Parse(mMatch.Groups[5].Value, CultureInfo.InvariantCulture);
-                    if (mMatch.Groups[6].Success) iSecond = int.Parse(mMatch.Groups[6].Value, CultureInfo.InvariantCulture);
-                    // An impossible time keeps the date and drops the time.
-                    if (iHour <= 23 && iMinute <= 59 && iSecond <= 59)
-                    {
-                        bHasTime = true;
-                    }
-                    else
-                    {
-                        iHour = 0; iMinute = 0; iSecond = 0;
-                    }
-                }
-                dtValue = new DateTime(iYear, iMonth, iDay, iHour, iMinute, iSecond);
-                return true;
-            }
-            catch
-            {
-                dtValue = DateTime.MinValue;
-                bHasTime = false;
                 return false;
             }
+            DateTime dtTime;
+            if (arrParts.Length == 2 && DateTime.TryParseExact(arrParts[1], new string[] { "%H", "H:m", "H:m:s" },
+                CultureInfo.InvariantCulture, DateTimeStyles.None, out dtTime))
+            {
+                dtValue = dtValue.Add(dtTime.TimeOfDay);
+                bHasTime = true;
+            }
+            return true;
         }
 
         /// <summary>

@@ -14,12 +14,7 @@ namespace SelveNo.UIL.UserControls
         /// <summary>
         /// A grey ring with a green arc running round it.
         /// </summary>
-        Circle,
-
-        /// <summary>
-        /// Twelve dots on a circle, the brightest one running round.
-        /// </summary>
-        Dots
+        Circle
     }
 
     /// <summary>
@@ -40,7 +35,7 @@ namespace SelveNo.UIL.UserControls
         private static readonly Color cTrackColor = Color.FromArgb(225, 235, 218);
 
         /// <summary>
-        /// Degrees the arc or the bright dot moves at each tick.
+        /// Degrees the arc moves at each tick.
         /// </summary>
         private const int iStep = 30;
 
@@ -168,14 +163,7 @@ namespace SelveNo.UIL.UserControls
             {
                 return;
             }
-            if (eStyle == LoadingProgressStyle.Dots)
-            {
-                lgPaintDots(g, rcRing, iThick);
-            }
-            else
-            {
-                lgPaintCircle(g, rcRing, iThick);
-            }
+            lgPaintCircle(g, rcRing, iThick);
         }
 
         /// <summary>
@@ -197,29 +185,6 @@ namespace SelveNo.UIL.UserControls
                 {
                     float fStart = iAngle - fSweep + fSweep * i / iParts;
                     g.DrawArc(oArc, rcRing, fStart, fSweep / iParts + 0.5f);
-                }
-            }
-        }
-
-        /// <summary>
-        /// Twelve dots on the ring; the one at iAngle is darkest and the ones behind it fade.
-        /// </summary>
-        private void lgPaintDots(Graphics g, RectangleF rcRing, int iThick)
-        {
-            float fCx = rcRing.X + rcRing.Width / 2f;
-            float fCy = rcRing.Y + rcRing.Height / 2f;
-            float fR = rcRing.Width / 2f;
-            int iHead = iAngle / iStep;
-            for (int i = 0; i < 12; i++)
-            {
-                int iBehind = (iHead - i + 12) % 12;
-                int iAlpha = Math.Max(40, 255 - iBehind * 30);
-                double dRad = i * iStep * Math.PI / 180.0;
-                float fX = fCx + (float)(fR * Math.Cos(dRad));
-                float fY = fCy + (float)(fR * Math.Sin(dRad));
-                using (SolidBrush oBrush = new SolidBrush(Color.FromArgb(iAlpha, cArcColor)))
-                {
-                    g.FillEllipse(oBrush, fX - iThick / 2f, fY - iThick / 2f, iThick, iThick);
                 }
             }
         }

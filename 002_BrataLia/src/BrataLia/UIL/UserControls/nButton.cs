@@ -13,20 +13,10 @@ namespace BrataLia.UIL.UserControls
     public class nButton : UserControl
     {
         /// <summary>
-        /// Border colour while the button neither has focus nor is under the mouse.
+        /// Border colour while the button does not have focus.
         /// </summary>
         private static readonly Color cBorderColor = Color.FromArgb(204, 204, 204);
         private static readonly Color cBorderFocusColor = Color.FromArgb(87, 152, 43);
-
-        /// <summary>
-        /// True while the mouse is over any part of the button; the face is drawn lighter then.
-        /// </summary>
-        private bool bMouseOver = false;
-
-        /// <summary>
-        /// True while the left button is held down on the button; the face is drawn darker then.
-        /// </summary>
-        private bool bMouseDown = false;
 
         /// <summary>
         /// 组件初始化
@@ -38,13 +28,9 @@ namespace BrataLia.UIL.UserControls
                 | ControlStyles.OptimizedDoubleBuffer | ControlStyles.AllPaintingInWmPaint, true);
             this.TabStop = true;
 
-            // The caption covers the whole face, so its mouse events are passed on: a click
-            // anywhere on the button raises this control's Click.
+            // The caption covers the whole face, so its click is passed on: a click anywhere on
+            // the button raises this control's Click.
             LblText.Click += new EventHandler(LblText_Click);
-            LblText.MouseEnter += new EventHandler(Part_MouseEnter);
-            LblText.MouseLeave += new EventHandler(Part_MouseLeave);
-            LblText.MouseDown += new MouseEventHandler(Part_MouseDown);
-            LblText.MouseUp += new MouseEventHandler(Part_MouseUp);
             lgSetFaceColor();
         }
 
@@ -67,46 +53,6 @@ namespace BrataLia.UIL.UserControls
             // The sender seen by Click handlers is this control, as for a plain Button.
             this.Select();
             this.OnClick(EventArgs.Empty);
-        }
-
-        private void Part_MouseEnter(object sender, EventArgs e)
-        {
-            bMouseOver = true;
-            lgSetFaceColor();
-        }
-
-        private void Part_MouseLeave(object sender, EventArgs e)
-        {
-            bMouseOver = false;
-            bMouseDown = false;
-            lgSetFaceColor();
-        }
-
-        private void Part_MouseDown(object sender, MouseEventArgs e)
-        {
-            if (e.Button == MouseButtons.Left)
-            {
-                bMouseDown = true;
-                lgSetFaceColor();
-            }
-        }
-
-        private void Part_MouseUp(object sender, MouseEventArgs e)
-        {
-            bMouseDown = false;
-            lgSetFaceColor();
-        }
-
-        protected override void OnMouseEnter(EventArgs e)
-        {
-            base.OnMouseEnter(e);
-            Part_MouseEnter(this, e);
-        }
-
-        protected override void OnMouseLeave(EventArgs e)
-        {
-            base.OnMouseLeave(e);
-            Part_MouseLeave(this, e);
         }
 
         protected override void OnGotFocus(EventArgs e)
@@ -141,29 +87,7 @@ namespace BrataLia.UIL.UserControls
         }
 
         /// <summary>
-        /// The face takes BackColor, lighter under the mouse and darker while pressed, and grey
-        /// while disabled.
-        /// </summary>
-        private Color lgGetFaceColor()
-        {
-            Color cFace = this.BackColor;
-            if (!this.Enabled)
-            {
-                return Color.FromArgb(200, 200, 200);
-            }
-            if (bMouseDown)
-            {
-                return ControlPaint.Dark(cFace, 0.1f);
-            }
-            if (bMouseOver)
-            {
-                return ControlPaint.Light(cFace, 0.3f);
-            }
-            return cFace;
-        }
-
-        /// <summary>
-        /// Recolours the caption and repaints the face and border.
+        /// Recolours the caption with BackColor and repaints the face and border.
         /// </summary>
         private void lgSetFaceColor()
         {
@@ -171,16 +95,16 @@ namespace BrataLia.UIL.UserControls
             {
                 return;
             }
-            LblText.BackColor = lgGetFaceColor();
+            LblText.BackColor = this.BackColor;
             this.Invalidate();
         }
 
         /// <summary>
-        /// Paints the face, including the Padding ring round the caption, in the face colour.
+        /// Paints the face, including the Padding ring round the caption, in BackColor.
         /// </summary>
         protected override void OnPaintBackground(PaintEventArgs e)
         {
-            using (SolidBrush oBrush = new SolidBrush(lgGetFaceColor()))
+            using (SolidBrush oBrush = new SolidBrush(this.BackColor))
             {
                 e.Graphics.FillRectangle(oBrush, this.ClientRectangle);
             }
@@ -196,24 +120,6 @@ namespace BrataLia.UIL.UserControls
             {
                 e.Graphics.DrawRectangle(oPen, 0, 0, this.Width - 1, this.Height - 1);
             }
-        }
-
-        protected override void OnMouseDown(MouseEventArgs e)
-        {
-            base.OnMouseDown(e);
-            Part_MouseDown(this, e);
-        }
-
-        protected override void OnMouseUp(MouseEventArgs e)
-        {
-            base.OnMouseUp(e);
-            Part_MouseUp(this, e);
-        }
-
-        protected override void OnEnabledChanged(EventArgs e)
-        {
-            base.OnEnabledChanged(e);
-            lgSetFaceColor();
         }
         #endregion
 

@@ -231,14 +231,6 @@ namespace BrataLia.UIL.UserControls
             this.BackColor = System.Drawing.Color.FromArgb(179, 221, 150);
             this.PnlBorder.BackColor = System.Drawing.Color.FromArgb(87, 152, 43);
         }
-
-        /// <summary>
-        /// This hides Control.Focus. Focus goes to the province list, the first of the two.
-        /// </summary>
-        public new void Focus()
-        {
-            CmbProv.Select();
-        }
         #endregion
 
         /// <summary>
