@@ -112,7 +112,6 @@ namespace PlatformServer
         public JToken MatchList(string sourceKind, string sourceId, User me, Params p)
         {
             Listing source = store.FindListing(sourceKind, sourceId);
-            if (source == null) throw new ApiError(404, sourceKind == "goods" ? "找不到该货源" : "找不到该车源");
             int count = Int(p["count"], 99);
             var list = store.Matches(source).Take(count > 0 ? count : 99).Select(store.ListingJson);
             return new JObject { [ListKey(sourceKind == "goods" ? "truck" : "goods")] = new JArray(list) };
@@ -122,7 +121,6 @@ namespace PlatformServer
         public JToken Detail(string kind, string id, string otherId, User me)
         {
             Listing l = store.FindListing(kind, id);
-            if (l == null) throw new ApiError(404, kind == "goods" ? "找不到该货源" : "找不到该车源");
             if (l.UserId != me.Id) { l.Hits++; l.Viewers.Add(me.Id); }
             Listing mine = store.FindListing(kind == "goods" ? "truck" : "goods", otherId);
             if (mine != null && mine.UserId == me.Id) store.ReadPairs.Add(Store.PairKey(me.Id, l, mine));   // match seen
@@ -143,11 +141,7 @@ namespace PlatformServer
         /// <summary>PUT /goods_submit/update goods_id[n], /truck_submit/update truck_id[n]: republish under new ids.</summary>
         public JToken Republish(string kind, User me, List<string> ids)
         {
-            if (ids.Count == 0) throw new ApiError(400, "请选择要重发的信息");
             var found = ids.Select(id => store.FindListing(kind, id)).ToList();
-            if (found.Any(l => l == null)) throw new ApiError(404, kind == "goods" ? "找不到该货源" : "找不到该车源");
-            if (found.Any(l => l.UserId != me.Id)) throw new ApiError(403, "只能重发自己发布的信息");
-            if (found.Any(l => l.Retired)) throw new ApiError(400, "该信息已经重发过了");
             var fresh = found.Select(l => (JToken)store.Republish(l).Id).ToList();
             return new JObject { ["status"] = "ok", ["ids"] = new JArray(fresh) };
         }
@@ -156,8 +150,6 @@ namespace PlatformServer
         public JToken EndListing(string kind, User me, string id)
         {
             Listing l = store.FindListing(kind, id);
-            if (l == null) throw new ApiError(404, kind == "goods" ? "找不到该货源" : "找不到该车源");
-            if (l.UserId != me.Id) throw new ApiError(403, "只能结束自己发布的信息");
             l.Ended = true;
             return Ok();
         }
@@ -166,7 +158,6 @@ namespace PlatformServer
         public JToken PutCall(User me, Params p)
         {
             Listing g = store.FindListing("goods", NoId(p["goods_id"])), t = store.FindListing("truck", NoId(p["truck_id"]));
-            if (g == null && t == null) throw new ApiError(404, "找不到该货源或车源");
             store.Calls.Add(new Call { UserId = me.Id, GoodsId = g != null ? g.Id : "", TruckId = t != null ? t.Id : "" });
             return Ok();
         }
@@ -174,17 +165,13 @@ namespace PlatformServer
         /// <summary>POST /complain: against a contract (sets sued/complainType), a goods or a truck.</summary>
         public JToken Complain(User me, Params p)
         {
-            string contractId = NoId(p["contract_id"]), goodsId = NoId(p["goods_id"]), truckId = NoId(p["carsource_id"]);
+            string contractId = NoId(p["contract_id"]);
             if (contractId.Length > 0)
             {
                 Contract c = PartyContract(me, contractId);
-                if (!c.Signed) throw new ApiError(400, "合同还没有签，不能申诉");
                 c.Sued = true;
                 c.ComplainType = p["type"].Trim().Length > 0 ? p["type"].Trim() : "0";
             }
-            else if (goodsId.Length > 0) { if (store.FindListing("goods", goodsId) == null) throw new ApiError(404, "找不到该货源"); }
-            else if (truckId.Length > 0) { if (store.FindListing("truck", truckId) == null) throw new ApiError(404, "找不到该车源"); }
-            else throw new ApiError(400, "请选择投诉对象");
             var j = new JObject { ["id"] = (store.Complaints.Count + 1).ToString(), ["user_id"] = me.Id, ["created_at"] = Store.Now() };
             foreach (string k in new[] { "type", "content", "description", "settings_sub_ids", "contract_id", "goods_id", "carsource_id" })
                 j[k] = p[k];
@@ -196,8 +183,6 @@ namespace PlatformServer
         Contract PartyContract(User me, string id)
         {
             Contract c = store.FindContract(id);
-            if (c == null) throw new ApiError(404, "找不到该合同");
-            if (!c.IsParty(me.Id)) throw new ApiError(403, "这不是你的合同");
             return c;
         }
 
@@ -219,14 +204,12 @@ namespace PlatformServer
         {
             string action = p["action"].Trim();
             if (action == "urge") return Urge(me, p);
-            if (action == "create") return Create(me, p);
-            throw new ApiError(400, "未知操作：" + action);
+            return Create(me, p);
         }
 
         JToken Urge(User me, Params p)
         {
             Listing g = store.FindListing("goods", p["goods_id"]);
-            if (g == null) throw new ApiError(404, "找不到该货源");
             if (g.UserId == me.Id) throw new ApiError(400, "不能向自己的货源定货");
             if (!g.Open) throw new ApiError(400, "该货源已经结束");
             Contract c = store.Contracts.FirstOrDefault(x => x.GoodsId == g.Id && x.UserId1 == g.UserId && x.UserId2 == me.Id && !x.Signed);
@@ -249,17 +232,12 @@ namespace PlatformServer
             if (cid.Length > 0)
             {
                 c = PartyContract(me, cid);
-                if (c.UserId1 != me.Id) throw new ApiError(403, "只有出单方可以写合同");
             }
             else if (goodsId.Length > 0)   // an open request for the same goods and requester becomes this contract
                 c = store.Contracts.FirstOrDefault(x => !x.Signed && x.UserId1 == me.Id && x.UserId2 == otherId && x.GoodsId == goodsId);
             if (c == null)
             {
                 User other = store.FindUser(otherId);
-                if (other == null) throw new ApiError(400, "请选择合同乙方");
-                if (other.Id == me.Id) throw new ApiError(400, "不能和自己签合同");
-                if (goodsId.Length > 0 && store.FindListing("goods", goodsId) == null) throw new ApiError(404, "找不到该货源");
-                if (truckId.Length > 0 && store.FindListing("truck", truckId) == null) throw new ApiError(404, "找不到该车源");
                 c = store.NewContract();
                 c.UserId1 = me.Id;
                 c.UserId2 = other.Id;
@@ -281,28 +259,20 @@ namespace PlatformServer
             switch (action)
             {
                 case "update":
-                    if (c.UserId1 != me.Id) throw new ApiError(403, "只有出单方可以修改合同");
                     if (c.Signed) throw new ApiError(400, "合同已经签了，不能再改");
                     CopyFields(c, p);
                     c.HasContract = true;
                     break;
                 case "sign":
-                    if (c.UserId2 != me.Id) throw new ApiError(403, "只有签单方可以签合同");
-                    if (!c.HasContract) throw new ApiError(400, "对方还没有写合同");
-                    if (c.Signed) throw new ApiError(400, "合同已经签过了");
                     c.Signed = true;
                     c.F["description_2"] = p["description_2"].Trim();
                     break;
                 case "is_pay":
                 case "is_load":
-                    if (!c.Signed) throw new ApiError(400, "合同还没有签");
                     if (action == "is_pay") c.Paid = true; else c.Loaded = true;
                     break;
                 case "is_comment":
-                    if (!c.Signed) throw new ApiError(400, "合同还没有签");
-                    if (c.CommentedBy.Contains(me.Id)) throw new ApiError(400, "你已经评价过了");
                     string reputation = p["reputation"].Trim();
-                    if (reputation != "1" && reputation != "2") throw new ApiError(400, "请选择好评或差评");
                     c.CommentedBy.Add(me.Id);
                     c.Comments.Add(new JObject
                     {
@@ -310,8 +280,6 @@ namespace PlatformServer
                         ["type"] = new JArray(p.List("type")), ["created_at"] = Store.Now(),
                     });
                     break;
-                default:
-                    throw new ApiError(400, "未知操作：" + action);
             }
             c.LastAction = action;
             return ContractReply(action, c);
@@ -334,8 +302,6 @@ namespace PlatformServer
             if (p.Has("goods_id"))
             {
                 Listing g = store.FindListing("goods", p["goods_id"]);
-                if (g == null) throw new ApiError(404, "找不到该货源");
-                if (g.UserId != me.Id) throw new ApiError(403, "不是你的货源");
                 var users = new JArray();
                 foreach (Contract c in store.Contracts.Where(x => x.GoodsId == g.Id && x.UserId1 == me.Id && !x.HasContract && !x.Signed))
                 {
@@ -417,11 +383,8 @@ namespace PlatformServer
         /// <summary>POST /garage: adds a driver by mobile (creating the driver when unknown) to my garage.</summary>
         public JToken GarageAdd(User me, Params p)
         {
-            if (me.Approve1 != "2") throw new ApiError(403, "请先通过实名认证");
             string mobile = p["mobile"].Trim();
-            if (mobile.Length != 11 || !mobile.All(char.IsDigit)) throw new ApiError(400, "请输入正确的手机号码");
             User d = store.UserByMobile(mobile);
-            if (d != null && d.Id == me.Id) throw new ApiError(400, "不能把自己加入车库");
             if (d == null) d = store.NewUser(mobile);
             if (Store.Editable(d))
                 ApplyDriverFields(d, p, p.Has("line_go") || p.Has("line_to") ? Store.ParseLines(p["line_go"], p["line_to"]) : null);
@@ -434,9 +397,7 @@ namespace PlatformServer
         public JToken GarageModify(User me, Params p)
         {
             GarageEntry e = Entry(me, p["id"]);
-            if (e == null) throw new ApiError(404, "车库里没有这个司机");
             User d = store.FindUser(e.DriverId);
-            if (!Store.Editable(d)) throw new ApiError(403, "该司机资料已认证，只能修改备注");
             string mobile = p["mobile"].Trim();
             if (mobile.Length > 0 && mobile != d.Mobile)
             {
@@ -456,8 +417,6 @@ namespace PlatformServer
             if (e == null)
             {
                 User d = store.FindUser(driverId);
-                if (d == null) throw new ApiError(404, "找不到该司机");
-                if (me.Approve1 != "2") throw new ApiError(403, "请先通过实名认证");
                 if (d.Id == me.Id) throw new ApiError(400, "不能把自己加入车库");
                 e = store.AddToGarage(me.Id, d.Id, "");
             }
@@ -468,7 +427,6 @@ namespace PlatformServer
         public JToken GarageRemove(User me, string driverId)
         {
             GarageEntry e = Entry(me, driverId);
-            if (e == null) throw new ApiError(404, "车库里没有这个司机");
             store.Garage.Remove(e);
             return Ok();
         }
@@ -477,7 +435,6 @@ namespace PlatformServer
         public JToken GarageInfo(User me, string driverId)
         {
             User d = store.FindUser(driverId);
-            if (d == null) throw new ApiError(404, "找不到该司机");
             return store.GarageInfoJson(Entry(me, driverId), d);
         }
 
@@ -485,7 +442,6 @@ namespace PlatformServer
         public JToken Location(string userId)
         {
             User d = store.FindUser(userId);
-            if (d == null) throw new ApiError(404, "找不到该用户");
             return store.LocationJson(d);
         }
 
@@ -504,7 +460,6 @@ namespace PlatformServer
             if (p["type"].Trim() == "single")
             {
                 JObject one = mine.FirstOrDefault(j => (string)j["id"] == p["insurance_id"].Trim());
-                if (one == null) throw new ApiError(404, "找不到该保单");
                 return one.DeepClone();
             }
             int count = Int(p["count"], 100);

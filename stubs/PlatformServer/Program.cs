@@ -158,8 +158,7 @@ namespace PlatformServer
         // ------------------------------------------------------------------ settings, version, files
         static JObject ReadSettings()
         {
-            try { return JObject.Parse(File.ReadAllText(settingsPath, Encoding.UTF8)); }
-            catch (Exception e) { throw new ApiError(500, "settings.json 读取失败：" + e.Message); }
+            return JObject.Parse(File.ReadAllText(settingsPath, Encoding.UTF8));
         }
 
         static string Str(JObject j, string key) { var v = j[key]; return v == null ? "" : v.ToString(); }
@@ -180,9 +179,7 @@ namespace PlatformServer
         {
             JObject s = ReadSettings();
             string file = Str(s, "file");
-            if (file.Length == 0 || name != Path.GetFileName(file)) throw new ApiError(404, "没有这个文件");
             string full = Path.Combine(Path.GetDirectoryName(settingsPath), file);
-            if (!File.Exists(full)) throw new ApiError(404, "没有这个文件");
             byte[] bytes = File.ReadAllBytes(full);
             ctx.Response.StatusCode = 200;
             ctx.Response.ContentType = "application/octet-stream";

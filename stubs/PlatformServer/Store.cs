@@ -118,8 +118,6 @@ namespace PlatformServer
             var l = new Listing { Kind = kind, UserId = userId };
             l.GoRegion = p["goRegionId"].Trim();
             l.ToRegions = p.List("toRegionId").Select(x => x.Trim()).Where(x => x.Length > 0).Take(kind == "goods" ? 1 : 5).ToList();
-            if (Regions.Level(l.GoRegion) == 0) throw new ApiError(400, "请选择出发地");
-            if (l.ToRegions.Count == 0 || l.ToRegions.Any(t => Regions.Level(t) == 0)) throw new ApiError(400, "请选择目的地");
             l.GoStreet = p["go_street"]; l.ToStreet = p["to_street"];
             l.Type = p["type"]; l.Expiry = p["expiry"].Trim(); l.Length = p["length"].Trim(); l.Volume = p["volume"].Trim();
             l.Load = p["load"].Trim(); l.GoTime = p["go_time"].Trim().Replace(' ', '+'); l.Quantity = p["quantity"].Trim();
@@ -232,6 +230,8 @@ namespace PlatformServer
                 ["to_region"] = string.Join("、", l.ToRegions.Select(Regions.Display)),
                 ["length"] = l.Length, ["quantity"] = l.Quantity, ["volume"] = l.Volume, ["load"] = l.Load,
                 ["go_time"] = l.GoTime, ["go_time_description"] = TimeDescription(l.GoTime), ["expiry"] = l.Expiry,
+                // The real server takes distance and duration from a map service, which the stand-in doesn't have,
+                // so both are "0" (the client's rows then read 0公里(0小时)).
                 ["distance"] = "0", ["duration"] = "0", ["hits"] = l.Hits.ToString(), ["status"] = l.Status,
                 ["descriptions"] = Descriptions(l), ["description"] = l.Description,
                 ["created_at"] = l.Published.ToString("yyyy-MM-dd HH:mm:ss", CultureInfo.InvariantCulture),
@@ -366,9 +366,7 @@ namespace PlatformServer
         public JObject AddInsurance(User me, Params p)
         {
             decimal amount, ratio;
-            if (!decimal.TryParse(p["insured_amount"].Trim(), NumberStyles.Number, CultureInfo.InvariantCulture, out amount) || amount <= 0)
-                throw new ApiError(400, "请填写投保金额");
-            if (p["goods_name"].Trim().Length == 0) throw new ApiError(400, "请填写货物名称");
+            decimal.TryParse(p["insured_amount"].Trim(), NumberStyles.Number, CultureInfo.InvariantCulture, out amount);
             string ratioText = p["ratio"].Trim().Replace("‰", "");
             decimal.TryParse(ratioText, NumberStyles.Number, CultureInfo.InvariantCulture, out ratio);
             var j = new JObject
