@@ -16,17 +16,10 @@ namespace Tests
     /// The contract screen (我的合同) and the steps frmContract hosts for it. The goods owner
     /// (甲方, party 1) writes, the requester (乙方, party 2) signs.
     /// </summary>
-    public class ContractTests
+    public class ContractTests : WindowThreadTests
     {
         private const string Owner = "13800000002", Requester = "13800000001";
         private static Form host;
-
-        public ContractTests()
-        {
-            // As in the program, the screens' workers report back on the window's thread: xunit's
-            // own context would run their completion on the thread pool.
-            System.Threading.SynchronizationContext.SetSynchronizationContext(new WindowsFormsSynchronizationContext());
-        }
 
         /// <summary>A fresh goods of the owner's; logged in as the owner.</summary>
         private static string NewGoods()

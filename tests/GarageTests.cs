@@ -12,15 +12,13 @@ using Xunit;
 
 namespace Tests
 {
-    public class GarageTests
+    public class GarageTests : WindowThreadTests
     {
         private static readonly Form host = new Form { ClientSize = new Size(856, 633) };
         private static readonly Random random = new Random();
 
         public GarageTests()
         {
-            // As in the program, the screens' workers report back on the window's thread.
-            System.Threading.SynchronizationContext.SetSynchronizationContext(new WindowsFormsSynchronizationContext());
             Stub.Login("13800000001");
         }
 

@@ -15,7 +15,7 @@ namespace Tests
     /// 货源广场 and the goods / truck detail forms. Goods of this class are published 乌鲁木齐 →
     /// 拉萨 by the second shipper, so the 新疆 filter shows only them.
     /// </summary>
-    public class GoodsPlazaTests : IDisposable
+    public class GoodsPlazaTests : WindowThreadTests, IDisposable
     {
         /// <summary>
         /// Under Mono a modal form stays owned by the form it was shown over, and disposing (or
@@ -26,13 +26,6 @@ namespace Tests
         {
             foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
                 f.Owner = null;
-        }
-
-        public GoodsPlazaTests()
-        {
-            // As in the program, the screens' workers report back on the window's thread: xunit's
-            // own context would run their completion on the thread pool.
-            System.Threading.SynchronizationContext.SetSynchronizationContext(new WindowsFormsSynchronizationContext());
         }
 
         public void Dispose()

@@ -9,17 +9,10 @@ using Xunit;
 
 namespace Tests
 {
-    public class InsuranceTests
+    public class InsuranceTests : WindowThreadTests
     {
         /// <summary>Stands in for the main window's content panel: cleared, not closed, between tests.</summary>
         private static readonly Form host = new Form();
-
-        public InsuranceTests()
-        {
-            // As in the program, the screens' workers report back on the window's thread: xunit's
-            // own context would run their completion on the thread pool.
-            System.Threading.SynchronizationContext.SetSynchronizationContext(new WindowsFormsSynchronizationContext());
-        }
 
         /// <summary>
         /// The screen as the main window shows it, past the agreement, with every field filled

@@ -93,6 +93,18 @@ namespace Tests
         }
     }
 
+    /// <summary>
+    /// Tests of screens whose workers, as in the program, report back on the window's thread:
+    /// xunit's own context would run their completion on the thread pool.
+    /// </summary>
+    public abstract class WindowThreadTests
+    {
+        protected WindowThreadTests()
+        {
+            SynchronizationContext.SetSynchronizationContext(new WindowsFormsSynchronizationContext());
+        }
+    }
+
     public static class Exe
     {
         /// <summary>
