@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Reflection;
+using System.Threading;
 using System.Windows.Forms;
 using BrataLia;
 using LanmeLor;
@@ -145,7 +146,39 @@ namespace Tests
                 SelectGo(plaza, "新疆");
                 Assert.Contains(Column(plaza, "Descriptions"), d => d.EndsWith(desc));
                 Assert.All(Column(plaza, "GoRegion"), g => Assert.StartsWith("新疆", g));
+
+                // 全国 and then 新疆 again, the load for 全国 answering last: the grid keeps 新疆.
+                SynchronizationContext.SetSynchronizationContext(new FirstAnswerLast());
+                ComboBox cmb = Ui.Find<ComboBox>(Ui.Find<Control>(plaza, "cmbGoodsGo"), "CmbProv");
+                cmb.SelectedItem = cmb.Items.Cast<object>().First(o => o.ToString() == "全国");
+                SelectGo(plaza, "新疆");
+                Ui.Pump();
+                Assert.Contains(Column(plaza, "Descriptions"), d => d.EndsWith(desc));
+                Assert.All(Column(plaza, "GoRegion"), g => Assert.StartsWith("新疆", g));
             });
+        }
+
+        /// <summary>Hands on the first completion posted to it only after the next one, as a slow request would.</summary>
+        private sealed class FirstAnswerLast : SynchronizationContext
+        {
+            private readonly WindowsFormsSynchronizationContext window = new WindowsFormsSynchronizationContext();
+            private SendOrPostCallback held;
+            private object heldState;
+            private int posts;
+
+            public override void Post(SendOrPostCallback d, object state)
+            {
+                if (posts++ == 0)
+                {
+                    held = d;
+                    heldState = state;
+                    return;
+                }
+                window.Post(d, state);
+                if (held != null)
+                    window.Post(held, heldState);
+                held = null;
+            }
         }
 
         [Fact]

@@ -55,6 +55,10 @@ namespace Tests
             string sGoods;
             BrataLia.UIL.Insurance.Default scr = OpenFilled(out sGoods);
             Assert.Equal("7.50", Ui.Find<nTextBox>(scr, "txtPremium").Text);
+            // Another type's rate gives another premium.
+            Ui.Find<nComboBox>(scr, "cmbInsuranceType").SelectedIndex = 1;
+            Assert.Equal("8.75", Ui.Find<nTextBox>(scr, "txtPremium").Text);
+            Ui.Find<nComboBox>(scr, "cmbInsuranceType").SelectedIndex = 0;
             var msgs = Ui.Answer(DialogResult.OK, () => Ui.Find<Button>(scr, "btnNext").PerformClick());
             Assert.Contains("已提交投保请求", msgs.Single());
             Assert.Equal("", Ui.Find<nTextBox>(scr, "txtGoodsName").Text);

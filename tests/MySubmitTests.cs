@@ -91,7 +91,14 @@ namespace Tests
         public void PublishedGoodsShowInMyGoodsAndInTheOtherUsersPlaza()
         {
             string sDesc = Unique("纸箱");
-            Assert.Equal("发布成功，已群发通知匹配司机", PublishGoods(Open<Submit>("发布信息"), sDesc));
+            Submit scr = Open<Submit>("发布信息");
+            // A goods type of two words, typed key by key into the editable box.
+            ComboBox type = Ui.Find<ComboBox>(Ui.Find<Control>(scr, "cmbSubIdGoodsG"), "CmbInside");
+            type.Text = "";
+            foreach (char c in "冷冻 海鲜")
+                type.Text += c;
+            Assert.Equal("发布成功，已群发通知匹配司机", PublishGoods(scr, sDesc));
+            Assert.Equal("冷冻 海鲜", BLLhuoyunHttps.cmdGetMyGoods().Single(g => g.Descriptions.Contains(sDesc)).Settings_sub_id);
             // The main window heard the screen's request: the goods matches 王师傅's truck, unseen.
             Assert.Equal("有新的匹配信息", Menu().Items.OfType<ToolStripLabel>().Single().Text);
 

@@ -38,6 +38,7 @@ namespace BrataLia.UIL.GoodsPlaza
         private bool bFrmComplete;
         private int iRefreshTime;   // 设置刷新时间：秒
         private DataGridViewRow mRowMoreAsked;   // the last row when older goods were last asked for
+        private BackgroundWorker mBwSelect;      // the latest full load: an older one finishing later is dropped
 
         protected override void Dispose(bool disposing)
         {
@@ -460,6 +461,7 @@ namespace BrataLia.UIL.GoodsPlaza
                 bw.DoWork += new DoWorkEventHandler(bw_cmdSelectGoodsList);
                 bw.RunWorkerCompleted += new RunWorkerCompletedEventHandler(bw_exeSelectGoodsList);
                 bw.WorkerReportsProgress = false;
+                mBwSelect = bw;
                 bw.RunWorkerAsync();
             }
             catch (Exception ex)
@@ -489,6 +491,12 @@ namespace BrataLia.UIL.GoodsPlaza
         {
             try
             {
+                // A load for a filter chosen before the latest one neither ends the ring nor
+                // fills the grid.
+                if (sender != mBwSelect)
+                {
+                    return;
+                }
                 iRefreshTime = 0;
                 proWait.Stop();
                 proWait.Visible = false;

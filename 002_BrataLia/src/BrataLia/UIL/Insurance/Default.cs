@@ -441,6 +441,8 @@ namespace BrataLia.UIL.Insurance
         {
             // An item value of "0" shows an empty rate. Every other value is shown as per mille.
             txtRate.Text = cmbInsuranceType.lgGetSelectValue().Equals("0") ? "" : cmbInsuranceType.lgGetSelectValue() + "‰";
+            // The premium follows the new rate.
+            txtAmount_UserTxtTextChanged(sender, e);
         }
 
         /// <summary>

@@ -114,9 +114,9 @@ namespace BrataLia.UIL.UserControls
         /// <returns>返回的是数据字符串值</returns>
         public string lgGetSelectValue()
         {
-            // An empty list yields "0". A non-empty list must have a selection whose item is a
-            // cmbItem with a string Value, or the cast or dereference throws.
-            if (CmbInside.Items.Count != 0)
+            // An empty list, or one with nothing selected, yields "0". A selected item must be a
+            // cmbItem with a string Value, or the cast throws.
+            if (CmbInside.SelectedItem != null)
             {
                 cmbItem oItem = (cmbItem)CmbInside.SelectedItem;
                 return (string)oItem.Value;
@@ -147,10 +147,10 @@ namespace BrataLia.UIL.UserControls
         private void CmbBox_TextChanged(object sender, EventArgs e)
         {
             this.CmbInside.ForeColor = System.Drawing.Color.FromArgb(51, 102, 0);
-            // Every edit is trimmed and folded to half-width before it stays in the box. Replacing
-            // the text does not keep the caret where the user typed, so the next line moves it to
-            // the end.
-            this.CmbInside.Text = this.ToDBC(this.CmbInside.Text.Trim());
+            // Every edit is folded to half-width before it stays in the box; readers trim it, so a
+            // space typed between words stays. Replacing the text does not keep the caret where
+            // the user typed, so the next line moves it to the end.
+            this.CmbInside.Text = this.ToDBC(this.CmbInside.Text);
             // Text is the override that reads the inner box, so this length is that of the
             // converted text.
             this.CmbInside.Select(this.Text.Length, 0);
