@@ -373,8 +373,8 @@ namespace BrataLia
 
         /// <summary>
         /// Reads the default http handler's command from the registry and starts the first quoted
-        /// path in it with the URL. If the command has no quoted part, nothing opens. A missing key
-        /// throws and ends in the message box.
+        /// path in it (or, unquoted, its first word) with the URL. A missing key throws and ends in
+        /// the message box.
         /// </summary>
         private void OpenLink(string URL)
         {
@@ -383,12 +383,13 @@ namespace BrataLia
                 RegistryKey Key;
                 Key = Microsoft.Win32.Registry.ClassesRoot.OpenSubKey(@"http\shell\open\command\");
                 string s = Key.GetValue("").ToString();
-                Regex reg = new Regex("\"([^\"]+)\"");
+                Key.Close();
+                Regex reg = new Regex("\"([^\"]+)\"|^(\\S+)");
                 MatchCollection mc = reg.Matches(s);
                 string temp = "";
                 if (mc.Count > 0)
                 {
-                    temp = mc[0].Groups[1].Value;
+                    temp = mc[0].Groups[1].Success ? mc[0].Groups[1].Value : mc[0].Groups[2].Value;
                     System.Diagnostics.Process.Start(temp, URL);
                 }
             }

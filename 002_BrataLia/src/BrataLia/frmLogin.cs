@@ -76,7 +76,10 @@ namespace BrataLia
                 // closes, the user returns to the mobile entry.
                 if (DialogResult.Yes == MessageBox.Show(exception.Message.Replace("'", "''") + "\n\n快单货运电脑版只开放给中介使用，若你未注册，请先使用手机下载快单手机版，注册完毕后再使用电脑版，是否要注册？", "提示", MessageBoxButtons.YesNo, MessageBoxIcon.Question))
                 {
-                    new frmLoginRegLoad().ShowDialog();
+                    using (frmLoginRegLoad frmReg = new frmLoginRegLoad())
+                    {
+                        frmReg.ShowDialog();
+                    }
                 }
                 this.txtMobile.Focus();
             }
@@ -124,7 +127,10 @@ namespace BrataLia
             {
                 if (DialogResult.Yes == MessageBox.Show(exception.Message.Replace("'", "''") + "\n\n快单货运电脑版只开放给中介使用，若你未注册，请先使用手机下载快单手机版，注册完毕后再使用电脑版，是否要注册？", "提示", MessageBoxButtons.YesNo, MessageBoxIcon.Question))
                 {
-                    new frmLoginRegLoad().ShowDialog();
+                    using (frmLoginRegLoad frmReg = new frmLoginRegLoad())
+                    {
+                        frmReg.ShowDialog();
+                    }
                 }
                 this.txtMobile.Focus();
             }

@@ -82,6 +82,7 @@ namespace BrataLia
             lbAddress.Text = "";
             picApproveCom.Visible = false;
             picApproveUser.Visible = false;
+            picApproveNumber.Visible = false;
             btnContract.Visible = false;
             btnComplain.Visible = false;
             btnShowMobile.Visible = false;
@@ -343,8 +344,8 @@ namespace BrataLia
         }
 
         /// <summary>
-        /// Looks up the program registered for http under HKCR and launches it with the URL. It
-        /// opens nothing if the command has no quoted path.
+        /// Looks up the program registered for http under HKCR and launches it with the URL: the
+        /// command's first quoted path, or else its first word.
         /// </summary>
         private void OpenLink(string URL)
         {
@@ -353,14 +354,15 @@ namespace BrataLia
                 Microsoft.Win32.RegistryKey rKey = Microsoft.Win32.Registry.ClassesRoot;
                 Microsoft.Win32.RegistryKey rSubKey = rKey.OpenSubKey("http\\shell\\open\\command\\");
                 string surl = rSubKey.GetValue("").ToString();
+                rSubKey.Close();
                 // Takes the first double-quoted token of the command line, for example
-                // "C:\b\x.exe" -- "%1" gives C:\b\x.exe.
-                System.Text.RegularExpressions.Regex r = new System.Text.RegularExpressions.Regex("\"([^\"]+)\"");
+                // "C:\b\x.exe" -- "%1" gives C:\b\x.exe, or else its first word, as in C:\b\x.exe %1.
+                System.Text.RegularExpressions.Regex r = new System.Text.RegularExpressions.Regex("\"([^\"]+)\"|^(\\S+)");
                 System.Text.RegularExpressions.MatchCollection matches = r.Matches(surl);
                 String sPath = "";
                 if (matches.Count > 0)
                 {
-                    sPath = matches[0].Groups[1].Value;
+                    sPath = matches[0].Groups[1].Success ? matches[0].Groups[1].Value : matches[0].Groups[2].Value;
                     System.Diagnostics.Process.Start(sPath, URL);
                 }
             }

@@ -79,9 +79,11 @@ namespace LanmeLor
                 && !System.IO.File.Exists(UserData.strMyDocumentsPath + UserData.sFileUserToken))
                 return false;
 
-            // The program folder copy wins when both exist, so a stale copy there hides a newer
-            // one in the documents folder.
-            if (System.IO.File.Exists(UserData.strAppPath + UserData.sFileUserToken))
+            // The newer copy wins when both exist: a write that failed beside the program went to
+            // the documents folder, and left the copy beside the program stale.
+            if (System.IO.File.Exists(UserData.strAppPath + UserData.sFileUserToken)
+                && (!System.IO.File.Exists(UserData.strMyDocumentsPath + UserData.sFileUserToken)
+                    || System.IO.File.GetLastWriteTime(UserData.strAppPath + UserData.sFileUserToken) >= System.IO.File.GetLastWriteTime(UserData.strMyDocumentsPath + UserData.sFileUserToken)))
             {
                 UserData.strCurPath = UserData.strAppPath;
             }
@@ -177,8 +179,8 @@ namespace LanmeLor
         }
 
         /// <summary>
-        /// The program folder copy is read when both exist. This also switches strCurPath to the
-        /// folder the settings came from.
+        /// The newer copy is read when both exist. This also switches strCurPath to the folder the
+        /// settings came from.
         /// </summary>
         public static void lgReadUserSet()
         {
@@ -186,7 +188,9 @@ namespace LanmeLor
                 && !System.IO.File.Exists(UserData.strMyDocumentsPath + UserData.sFileUserSet))
                 return;
 
-            if (System.IO.File.Exists(UserData.strAppPath + UserData.sFileUserSet))
+            if (System.IO.File.Exists(UserData.strAppPath + UserData.sFileUserSet)
+                && (!System.IO.File.Exists(UserData.strMyDocumentsPath + UserData.sFileUserSet)
+                    || System.IO.File.GetLastWriteTime(UserData.strAppPath + UserData.sFileUserSet) >= System.IO.File.GetLastWriteTime(UserData.strMyDocumentsPath + UserData.sFileUserSet)))
             {
                 UserData.strCurPath = UserData.strAppPath;
             }

@@ -84,12 +84,13 @@ namespace BrataLia.UIL.Garage
         {
             try
             {
-                // Any exception is swallowed and leaves e.Result null. The completion handler
-                // treats null as "leave everything as it is". Page numbers start at 1.
+                // An exception is handed on: the completion handler's read of e.Result then fails
+                // and reports the network message. Page numbers start at 1.
                 e.Result = BLLhuoyunHttps.cmdGetGarageList("my", iGetMyCount.ToString(), UserData.iPageCount.ToString());
             }
             catch
             {
+                throw;
             }
         }
         private void bw_exeGetGarageListMy(object sender, RunWorkerCompletedEventArgs e)
@@ -145,7 +146,9 @@ namespace BrataLia.UIL.Garage
                 }
             }
             catch
-            { }
+            {
+                MessageBox.Show("联网失败，请检查你的网络");
+            }
         }
 
         private void lwGetGarageListMyMore()
@@ -172,6 +175,7 @@ namespace BrataLia.UIL.Garage
             }
             catch
             {
+                throw;
             }
         }
         private void bw_exeGetGarageListMyMore(object sender, RunWorkerCompletedEventArgs e)
@@ -205,6 +209,10 @@ namespace BrataLia.UIL.Garage
             }
             catch
             {
+                // The failed page is asked for again on the next scroll.
+                iGetMyCount -= 1;
+                mRowMoreAsked = null;
+                MessageBox.Show("联网失败，请检查你的网络");
             }
         }
         #endregion
@@ -237,6 +245,7 @@ namespace BrataLia.UIL.Garage
                     Encoding encode = Encoding.GetEncoding("gb2312");
                     StreamReader strReader = new StreamReader(strStream, encode);
                     String BaiDuMap = strReader.ReadToEnd();
+                    strReader.Close();
                     // Setting DocumentText raises DocumentCompleted, and that handler places the
                     // markers. The HTML is an embedded resource read as gb2312.
                     this.webMy.DocumentText = BaiDuMap;
@@ -396,10 +405,9 @@ namespace BrataLia.UIL.Garage
                 if (frmNew.strLocationsTime.Length != 0)
                 {
                     this.dgvSelectMy.CurrentRow.Cells["AddressTime"].Value = LanmeLor.ModuleBLL.ConvertDateStrShort(frmNew.strLocationsTime.Trim());
-                    // Addresses of 18 characters or more are cut to 18 characters plus "…". A
-                    // 25-character address shows its first 18 characters followed by "…". One of
-                    // exactly 18 characters also gets the "…".
-                    if (frmNew.strLocations.Trim().Length >= 18)
+                    // Addresses longer than 18 characters are cut to 18 characters plus "…". A
+                    // 25-character address shows its first 18 characters followed by "…".
+                    if (frmNew.strLocations.Trim().Length > 18)
                     {
                         this.dgvSelectMy.CurrentRow.Cells["Address"].Value = string.Format("{0}…", frmNew.strLocations.Trim().Substring(0, 18));
                     }
@@ -464,6 +472,7 @@ namespace BrataLia.UIL.Garage
             }
             catch
             {
+                throw;
             }
         }
         private void bw_exeGetGarageListSearch(object sender, RunWorkerCompletedEventArgs e)
@@ -493,6 +502,7 @@ namespace BrataLia.UIL.Garage
             }
             catch
             {
+                MessageBox.Show("联网失败，请检查你的网络");
             }
         }
 
@@ -523,6 +533,7 @@ namespace BrataLia.UIL.Garage
             }
             catch
             {
+                throw;
             }
         }
         private void bw_exeGetGarageListSearchMore(object sender, RunWorkerCompletedEventArgs e)
@@ -554,6 +565,9 @@ namespace BrataLia.UIL.Garage
             }
             catch
             {
+                iSearchMyCount -= 1;
+                mRowMoreAsked = null;
+                MessageBox.Show("联网失败，请检查你的网络");
             }
         }
         private void dgvSelectMy_Scroll(object sender, ScrollEventArgs e)

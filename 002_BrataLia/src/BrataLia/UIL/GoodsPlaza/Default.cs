@@ -741,6 +741,8 @@ namespace BrataLia.UIL.GoodsPlaza
             }
             catch (Exception)
             {
+                // The same older goods are asked for again on the next scroll.
+                mRowMoreAsked = null;
                 MessageBox.Show("联网失败，请检查你的网络");
             }
         }

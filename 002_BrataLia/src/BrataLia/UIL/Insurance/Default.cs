@@ -998,9 +998,9 @@ namespace BrataLia.UIL.Insurance
                 // The normal background is painted first, then the selection background if the
                 // state matches. The text is drawn last.
                 e.PaintBackground(e.ClipBounds, false);
-                // The selection background is used only when the state is exactly Selected,
-                // Displayed and Visible. Any other flag combination keeps the plain background.
-                if (e.State == (DataGridViewElementStates.Selected | DataGridViewElementStates.Displayed | DataGridViewElementStates.Visible))
+                // The selection background is used when the state holds Selected, Displayed and
+                // Visible, whatever other flags (ReadOnly, Resizable) come with them.
+                if ((e.State & (DataGridViewElementStates.Selected | DataGridViewElementStates.Displayed | DataGridViewElementStates.Visible)) == (DataGridViewElementStates.Selected | DataGridViewElementStates.Displayed | DataGridViewElementStates.Visible))
                 {
                     e.PaintBackground(e.ClipBounds, true);
                 }
@@ -1008,6 +1008,7 @@ namespace BrataLia.UIL.Insurance
                 // Marking the event handled stops the grid from drawing its own text over the
                 // green one.
                 e.Handled = true;
+                tfont.Dispose();
             }
             catch
             { }

@@ -83,11 +83,11 @@ namespace BrataLia.UIL.MyContract
         {
             try
             {
-                // Any exception is swallowed, which leaves e.Result null. The completion handler
-                // treats that the same as having no data.
+                // An exception is handed on: the completion handler's read of e.Result then fails
+                // and reports the network message.
                 e.Result = LanmeLor.BLLhuoyunHttps.cmdGetUnContract();
             }
-            catch { }
+            catch { throw; }
         }
 
         private void bw_exeSelectUnContract(object sender, RunWorkerCompletedEventArgs e)
@@ -96,8 +96,8 @@ namespace BrataLia.UIL.MyContract
             {
                 proWaitUn.Stop();
                 proWaitUn.Visible = false;
-                // A null result means the worker caught an exception or the call returned nothing.
-                // The grid is then left exactly as ClearFrm or an earlier load left it.
+                // A null result means the call returned nothing. The grid is then left exactly as
+                // ClearFrm or an earlier load left it.
                 if (e.Result == null) return;
                 // If the panel was detached while loading, the results are dropped and the grid is
                 // not touched.
@@ -162,7 +162,7 @@ namespace BrataLia.UIL.MyContract
                     }
                 }
             }
-            catch { }
+            catch { MessageBox.Show("联网失败，请检查你的网络"); }
         }
 
         private void lwSelectEdContract()
@@ -189,7 +189,7 @@ namespace BrataLia.UIL.MyContract
             {
                 e.Result = LanmeLor.BLLhuoyunHttps.cmdGetEdContract();
             }
-            catch { }
+            catch { throw; }
         }
 
         private void bw_exeSelectEdContract(object sender, RunWorkerCompletedEventArgs e)
@@ -237,7 +237,7 @@ namespace BrataLia.UIL.MyContract
                     dgvSelectEd.Rows.Add(strEds);
                 }
             }
-            catch { }
+            catch { MessageBox.Show("联网失败，请检查你的网络"); }
         }
 
         private void dgvSelectUn_CellPainting(object sender, DataGridViewCellPaintingEventArgs e)
@@ -252,9 +252,9 @@ namespace BrataLia.UIL.MyContract
             Font font16 = new Font("微软雅黑", 12F, FontStyle.Regular);
             Font font18 = new Font("微软雅黑", 14F, FontStyle.Regular);
             e.PaintBackground(e.ClipBounds, false);
-            // This compares the whole state for equality, so the selected background is drawn only
-            // when the flags are exactly Displayed, Selected and Visible.
-            if (e.State == (DataGridViewElementStates.Displayed | DataGridViewElementStates.Selected | DataGridViewElementStates.Visible))
+            // The selected background is drawn when the flags include Displayed, Selected and
+            // Visible, whatever others (ReadOnly, Resizable) the cell carries.
+            if ((e.State & (DataGridViewElementStates.Displayed | DataGridViewElementStates.Selected | DataGridViewElementStates.Visible)) == (DataGridViewElementStates.Displayed | DataGridViewElementStates.Selected | DataGridViewElementStates.Visible))
             {
                 e.PaintBackground(e.ClipBounds, true);
             }
@@ -267,6 +267,9 @@ namespace BrataLia.UIL.MyContract
             // Marking the paint as handled stops the grid from also drawing the raw text with its
             // 'ǀ' separators.
             e.Handled = true;
+            font20.Dispose();
+            font16.Dispose();
+            font18.Dispose();
         }
 
         private void dgvSelectEd_CellPainting(object sender, DataGridViewCellPaintingEventArgs e)
@@ -277,7 +280,7 @@ namespace BrataLia.UIL.MyContract
             Font font16 = new Font("微软雅黑", 12F, FontStyle.Regular);
             Font font18 = new Font("微软雅黑", 14F, FontStyle.Regular);
             e.PaintBackground(e.ClipBounds, false);
-            if (e.State == (DataGridViewElementStates.Displayed | DataGridViewElementStates.Selected | DataGridViewElementStates.Visible))
+            if ((e.State & (DataGridViewElementStates.Displayed | DataGridViewElementStates.Selected | DataGridViewElementStates.Visible)) == (DataGridViewElementStates.Displayed | DataGridViewElementStates.Selected | DataGridViewElementStates.Visible))
             {
                 e.PaintBackground(e.ClipBounds, true);
             }
@@ -291,6 +294,9 @@ namespace BrataLia.UIL.MyContract
             // rows built by the completion handler.
             e.Graphics.DrawString(arrValue[2].ToString(), font16, Brushes.OrangeRed, rect.X + 10, rect.Y + 65);
             e.Handled = true;
+            font20.Dispose();
+            font16.Dispose();
+            font18.Dispose();
         }
 
         private void dgvSelectUn_CellDoubleClick(object sender, DataGridViewCellEventArgs e)

@@ -139,6 +139,8 @@ namespace BrataLia.UIL.MyContract
                     e.Graphics.DrawString(strs3[2].ToString(), font2, Brushes.DimGray, (float)(cellBounds.X + 10), (float)(cellBounds.Y + 60));
                     // Stops the grid from drawing the raw joined text over the custom lines.
                     e.Handled = true;
+                    font.Dispose();
+                    font2.Dispose();
                 }
                 return;
             }

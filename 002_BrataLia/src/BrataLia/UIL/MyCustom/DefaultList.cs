@@ -657,13 +657,13 @@ namespace BrataLia.UIL.MyCustom
         {
             try
             {
-                // Exceptions are swallowed, so a failed request leaves Result null. The completed
-                // handler treats that as "nothing loaded".
+                // An exception is handed on: the completed handler's read of e.Result then fails
+                // and reports the network message.
                 e.Result = LanmeLor.BLLhuoyunHttps.cmdGetMyGoods();
             }
             catch
             {
-
+                throw;
             }
         }
 
@@ -704,8 +704,7 @@ namespace BrataLia.UIL.MyCustom
                 {
                     // Count cell text is "unreadǀreadǀattention", e.g. "3ǀ5ǀ1". The separator is
                     // 'ǀ' (U+01C0), not the ASCII bar; painting and double-click split on the same
-                    // character. A null field throws in Trim, the outer catch ends the loop, and
-                    // the rows added so far stay.
+                    // character.
                     string sNum = string.Format("{0}ǀ{1}ǀ{2}", cgi.Unread_num.Trim(), cgi.Readed_num.Trim(), cgi.Attention_num.Trim());
 
                     // Text before the first 'ǀ' becomes the painted title and text after it
@@ -722,7 +721,7 @@ namespace BrataLia.UIL.MyCustom
             }
             catch
             {
-
+                System.Windows.Forms.MessageBox.Show("联网失败，请检查你的网络");
             }
         }
         #endregion
@@ -755,7 +754,7 @@ namespace BrataLia.UIL.MyCustom
             }
             catch
             {
-
+                throw;
             }
         }
 
@@ -800,7 +799,7 @@ namespace BrataLia.UIL.MyCustom
             }
             catch
             {
-
+                System.Windows.Forms.MessageBox.Show("联网失败，请检查你的网络");
             }
         }
         #endregion
@@ -822,9 +821,9 @@ namespace BrataLia.UIL.MyCustom
             Font fontBase = new Font("微软雅黑", 12, FontStyle.Regular);
             Font fontNormal = new Font("微软雅黑", 14, FontStyle.Regular);
             e.PaintBackground(e.ClipBounds, false);//将背景色和选中后的呈现效果画上去
-            // The selected background is painted only when the state equals exactly
-            // Selected|Displayed|Visible. Any extra state flag keeps the unselected background.
-            if (e.State == (DataGridViewElementStates.Selected | DataGridViewElementStates.Displayed | DataGridViewElementStates.Visible))
+            // The selected background is painted when the state holds Selected, Displayed and
+            // Visible, whatever other flags (ReadOnly, Resizable) come with them.
+            if ((e.State & (DataGridViewElementStates.Selected | DataGridViewElementStates.Displayed | DataGridViewElementStates.Visible)) == (DataGridViewElementStates.Selected | DataGridViewElementStates.Displayed | DataGridViewElementStates.Visible))
                 e.PaintBackground(e.ClipBounds, true);
 
             if (e.ColumnIndex == 1)
@@ -848,6 +847,9 @@ namespace BrataLia.UIL.MyCustom
             }
 
             e.Handled = true;//绘制完成后，这个cell将不被系统重绘了  
+            fontTitle.Dispose();
+            fontBase.Dispose();
+            fontNormal.Dispose();
         }
 
         void dgvSelectGoods_CellMouseDown(object sender, DataGridViewCellMouseEventArgs e)
@@ -937,6 +939,7 @@ namespace BrataLia.UIL.MyCustom
                             this.BeginInvoke(new MethodInvoker(delegate { dgvSelectGoods.Rows.RemoveAt(e.RowIndex); }));
                         }
                     }
+                    fsm.Dispose();
                 }
             }
             catch (Exception ex)
@@ -1006,7 +1009,7 @@ namespace BrataLia.UIL.MyCustom
             Font fontBase = new Font("微软雅黑", 12, FontStyle.Regular);
             Font fontNormal = new Font("微软雅黑", 14, FontStyle.Regular);
             e.PaintBackground(e.ClipBounds, false);//将背景色和选中后的呈现效果画上去
-            if (e.State == (DataGridViewElementStates.Selected | DataGridViewElementStates.Displayed | DataGridViewElementStates.Visible))
+            if ((e.State & (DataGridViewElementStates.Selected | DataGridViewElementStates.Displayed | DataGridViewElementStates.Visible)) == (DataGridViewElementStates.Selected | DataGridViewElementStates.Displayed | DataGridViewElementStates.Visible))
                 e.PaintBackground(e.ClipBounds, true);
 
             // Offsets are smaller than on the cargo grid because truck rows are 78 high against
@@ -1026,6 +1029,9 @@ namespace BrataLia.UIL.MyCustom
             }
 
             e.Handled = true;//绘制完成后，这个cell将不被系统重绘了  
+            fontTitle.Dispose();
+            fontBase.Dispose();
+            fontNormal.Dispose();
         }
 
         void dgvSelectTruck_CellMouseDown(object sender, DataGridViewCellMouseEventArgs e)
@@ -1050,6 +1056,7 @@ namespace BrataLia.UIL.MyCustom
                             this.BeginInvoke(new MethodInvoker(delegate { dgvSelectTruck.Rows.RemoveAt(e.RowIndex); }));
                         }
                     }
+                    fsm.Dispose();
                 }
             }
             catch (Exception ex)

@@ -794,7 +794,8 @@ namespace BrataLia.UIL.MySubmit
         }
 
         /// <summary>
-        /// Errors are swallowed, leaving Result null, and the completed handler then adds nothing.
+        /// Errors are handed on, so that the completed handler's read of Result fails and reports
+        /// the network message.
         /// </summary>
         private void bw_cmdSelectMyGoods(object sender, DoWorkEventArgs e)
         {
@@ -803,7 +804,7 @@ namespace BrataLia.UIL.MySubmit
                 //执行是耗时的操作
                 e.Result = BLLhuoyunHttps.cmdGetMyGoods();
             }
-            catch { }
+            catch { throw; }
         }
 
         private void bw_exeSelectMyGoods(object sender, RunWorkerCompletedEventArgs e)
@@ -832,7 +833,7 @@ namespace BrataLia.UIL.MySubmit
                     dgvSelect.Rows.Add(row);
                 }
             }
-            catch { }
+            catch { MessageBox.Show("联网失败，请检查你的网络"); }
         }
 
         /// <summary>
@@ -862,7 +863,7 @@ namespace BrataLia.UIL.MySubmit
                 //执行是耗时的操作
                 e.Result = BLLhuoyunHttps.cmdGetMyTruck();
             }
-            catch { }
+            catch { throw; }
         }
 
         private void bw_exeSelectMyTruck(object sender, RunWorkerCompletedEventArgs e)
@@ -886,7 +887,7 @@ namespace BrataLia.UIL.MySubmit
                     dgvSelect.Rows.Add(row);
                 }
             }
-            catch { }
+            catch { MessageBox.Show("联网失败，请检查你的网络"); }
         }
 
         #endregion

@@ -149,15 +149,16 @@ namespace BrataLia.UIL.MyTool
                 // If the key is absent, key is null and this call throws; the catch below shows
                 // the message and nothing opens.
                 string s1 = key.GetValue("").ToString(); 
+                key.Close();
                 // Takes the text inside the first pair of double quotes, e.g.
-                // "C:\Apps\browser.exe" -- "%1" gives C:\Apps\browser.exe.
-                Regex r = new Regex("\"([^\"]+)\"");
+                // "C:\Apps\browser.exe" -- "%1" gives C:\Apps\browser.exe, or else the first word of
+                // an unquoted command, e.g. C:\Apps\browser.exe %1.
+                Regex r = new Regex("\"([^\"]+)\"|^(\\S+)");
                 MatchCollection m1 = r.Matches(s1); 
                 string s = "";
-                // An unquoted command has no match, so nothing starts and no message appears.
                 if (m1.Count > 0)
                 {
-                    s = m1[0].Groups[1].Value;
+                    s = m1[0].Groups[1].Success ? m1[0].Groups[1].Value : m1[0].Groups[2].Value;
                     System.Diagnostics.Process.Start(s, URL);
                 }
             }
