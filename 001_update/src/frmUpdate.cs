@@ -116,6 +116,9 @@ namespace update
             {
                 if (resul.IsCompleted)
                 {
+                    // Hands on what the download thread threw: the catch below shows it, and the
+                    // client is neither started nor the update taken as done.
+                    ((ThreadStart)((System.Runtime.Remoting.Messaging.AsyncResult)resul).AsyncDelegate).EndInvoke(resul);
                     Process p = new Process();
 
                     p.StartInfo.FileName = "KuaiDan.exe";
@@ -178,9 +181,10 @@ namespace update
         {
             FileStream fs = new FileStream(filePath, FileMode.Create, FileAccess.Write);
             WebRequest wrq = WebRequest.Create(url);
+            WebResponse wrp = null;
             try
             {
-                WebResponse wrp = wrq.GetResponse();
+                wrp = wrq.GetResponse();
                 int iTotal = (int)wrp.ContentLength;
 
                 byte[] sBuf = new byte[1024];
@@ -209,11 +213,13 @@ namespace update
             }
             catch (Exception ex)
             {
-                Console.WriteLine(ex.Message.Replace("'", "''"));
+                MessageBox.Show(ex.Message);
                 return false;
             }
             finally
             {
+                if (wrp != null)
+                    wrp.Close();
                 fs.Close();
                 wrq = null;
             }
@@ -228,15 +234,17 @@ namespace update
         {
             try
             {
-                FileStream fs = new FileStream(fromFile, FileMode.OpenOrCreate, FileAccess.Read);
-                FileStream fs1 = new FileStream(toFile, FileMode.Create, FileAccess.Write);
-                byte[] bb = new byte[fs.Length];
-                fs.Read(bb, 0, (int)fs.Length);
-                fs.Flush();
-                fs1.Write(bb, 0, (int)fs.Length);
-                fs1.Flush();
-                fs.Close();
-                fs1.Close();
+                using (FileStream fs = new FileStream(fromFile, FileMode.OpenOrCreate, FileAccess.Read))
+                using (FileStream fs1 = new FileStream(toFile, FileMode.Create, FileAccess.Write))
+                {
+                    byte[] bb = new byte[fs.Length];
+                    fs.Read(bb, 0, (int)fs.Length);
+                    fs.Flush();
+                    fs1.Write(bb, 0, (int)fs.Length);
+                    fs1.Flush();
+                    fs.Close();
+                    fs1.Close();
+                }
             }
             catch (Exception ex)
             {
@@ -298,7 +306,7 @@ namespace update
                 if (iContentLength == 0)
                     return;
 
-                int ipercent = iReadcount * 100 / iContentLength;
+                int ipercent = (int)((long)iReadcount * 100 / iContentLength);
                 greDownLoad.Value = ipercent;
 
             }
