@@ -130,8 +130,8 @@ namespace update
             }
             catch (Exception ex)
             {
-
-                MessageBox.Show(ex.Message);
+                // Shown by the window's thread, as the box would otherwise belong to this worker.
+                this.Invoke(new MethodInvoker(delegate { MessageBox.Show(ex.Message); }));
             }
         }
         //进度进度条信息
@@ -213,7 +213,7 @@ namespace update
             }
             catch (Exception ex)
             {
-                MessageBox.Show(ex.Message);
+                this.Invoke(new MethodInvoker(delegate { MessageBox.Show(ex.Message); }));
                 return false;
             }
             finally
