@@ -79,11 +79,7 @@ namespace LanmeLor
                 && !System.IO.File.Exists(UserData.strMyDocumentsPath + UserData.sFileUserToken))
                 return false;
 
-            // The newer copy wins when both exist: a write that failed beside the program went to
-            // the documents folder, and left the copy beside the program stale.
-            if (System.IO.File.Exists(UserData.strAppPath + UserData.sFileUserToken)
-                && (!System.IO.File.Exists(UserData.strMyDocumentsPath + UserData.sFileUserToken)
-                    || System.IO.File.GetLastWriteTime(UserData.strAppPath + UserData.sFileUserToken) >= System.IO.File.GetLastWriteTime(UserData.strMyDocumentsPath + UserData.sFileUserToken)))
+            if (lgAppCopyIsNewer(UserData.sFileUserToken))
             {
                 UserData.strCurPath = UserData.strAppPath;
             }
@@ -144,6 +140,18 @@ namespace LanmeLor
         }
 
         /// <summary>
+        /// Whether the copy beside the program is the one to read: it exists, and the documents
+        /// folder holds none or an older one. A write that failed beside the program went to the
+        /// documents folder, and left the copy beside the program stale.
+        /// </summary>
+        private static bool lgAppCopyIsNewer(string sFile)
+        {
+            return System.IO.File.Exists(UserData.strAppPath + sFile)
+                && (!System.IO.File.Exists(UserData.strMyDocumentsPath + sFile)
+                    || System.IO.File.GetLastWriteTime(UserData.strAppPath + sFile) >= System.IO.File.GetLastWriteTime(UserData.strMyDocumentsPath + sFile));
+        }
+
+        /// <summary>
         /// Takes the preferences already joined with a backtick, goods type first and truck type
         /// second, which is the order lgReadUserSet expects.
         /// </summary>
@@ -188,9 +196,7 @@ namespace LanmeLor
                 && !System.IO.File.Exists(UserData.strMyDocumentsPath + UserData.sFileUserSet))
                 return;
 
-            if (System.IO.File.Exists(UserData.strAppPath + UserData.sFileUserSet)
-                && (!System.IO.File.Exists(UserData.strMyDocumentsPath + UserData.sFileUserSet)
-                    || System.IO.File.GetLastWriteTime(UserData.strAppPath + UserData.sFileUserSet) >= System.IO.File.GetLastWriteTime(UserData.strMyDocumentsPath + UserData.sFileUserSet)))
+            if (lgAppCopyIsNewer(UserData.sFileUserSet))
             {
                 UserData.strCurPath = UserData.strAppPath;
             }
