@@ -21,9 +21,9 @@ namespace update
             this.groupBox1 = new System.Windows.Forms.GroupBox();
             this.label1 = new System.Windows.Forms.Label();
             this.rtxVersionInfo = new System.Windows.Forms.RichTextBox();
-            this.greDownLoad = new System.Windows.Forms.ProgressBar();
+            this.prgDownLoad = new System.Windows.Forms.ProgressBar();
             this.btnUpdate = new System.Windows.Forms.Button();
-            this.timPress = new System.Windows.Forms.Timer(this.components);
+            this.timProgress = new System.Windows.Forms.Timer(this.components);
             ((System.ComponentModel.ISupportInitialize)(this.pictureBox1)).BeginInit();
             this.groupBox1.SuspendLayout();
             this.SuspendLayout();
@@ -67,13 +67,13 @@ namespace update
             this.rtxVersionInfo.TabIndex = 10;
             this.rtxVersionInfo.Text = "";
             // 
-            // greDownLoad
+            // prgDownLoad
             // 
-            this.greDownLoad.Location = new System.Drawing.Point(76, 320);
-            this.greDownLoad.Name = "greDownLoad";
-            this.greDownLoad.Size = new System.Drawing.Size(496, 12);
-            this.greDownLoad.TabIndex = 9;
-            this.greDownLoad.Visible = false;
+            this.prgDownLoad.Location = new System.Drawing.Point(76, 320);
+            this.prgDownLoad.Name = "prgDownLoad";
+            this.prgDownLoad.Size = new System.Drawing.Size(496, 12);
+            this.prgDownLoad.TabIndex = 9;
+            this.prgDownLoad.Visible = false;
             // 
             // btnUpdate
             // 
@@ -87,9 +87,9 @@ namespace update
             this.btnUpdate.UseVisualStyleBackColor = true;
             this.btnUpdate.Click += new System.EventHandler(this.btnUpdate_Click);
             // 
-            // timPress
+            // timProgress
             // 
-            this.timPress.Tick += new System.EventHandler(this.timPress_Tick);
+            this.timProgress.Tick += new System.EventHandler(this.timProgress_Tick);
             // 
             // frmUpdate
             // 
@@ -97,7 +97,7 @@ namespace update
             this.BackColor = System.Drawing.Color.FromArgb(249, 249, 249);
             this.ClientSize = new System.Drawing.Size(580, 379);
             this.Controls.Add(this.rtxVersionInfo);
-            this.Controls.Add(this.greDownLoad);
+            this.Controls.Add(this.prgDownLoad);
             this.Controls.Add(this.btnUpdate);
             this.Controls.Add(this.groupBox1);
             this.Controls.Add(this.pictureBox1);
@@ -121,8 +121,8 @@ namespace update
         private System.Windows.Forms.GroupBox groupBox1;
         private System.Windows.Forms.Label label1;
         private System.Windows.Forms.RichTextBox rtxVersionInfo;
-        private System.Windows.Forms.ProgressBar greDownLoad;
+        private System.Windows.Forms.ProgressBar prgDownLoad;
         private System.Windows.Forms.Button btnUpdate;
-        private System.Windows.Forms.Timer timPress;
+        private System.Windows.Forms.Timer timProgress;
     }
 }

@@ -83,11 +83,11 @@ namespace update
                     if (IsInstanceClosed("KuaiDan"))
                     {
                         bWait = false;
-                        greDownLoad.Visible = true;
+                        prgDownLoad.Visible = true;
                         System.Threading.Thread.Sleep(1000);
                         ThreadStart ts = new ThreadStart(DownloadThread);
                         ts.BeginInvoke(new AsyncCallback(this.exeCompleted), false);       //启动执行回调
-                        timPress.Enabled = true;                                            //启动进度
+                        timProgress.Enabled = true;                                            //启动进度
                     }
                     else
                     {
@@ -149,7 +149,7 @@ namespace update
                 string sName;
                 bool bFlag;
                 spNameAll = dsData.Tables[0].Rows[i]["url"].ToString().Split('/');
-                sName = spNameAll[spNameAll.Length - 1].ToString();
+                sName = spNameAll[spNameAll.Length - 1];
                 bFlag = DownLoadOneFile(dsData.Tables[0].Rows[i]["url"].ToString(), sCurPath + "\\" + sName + ".BAK");
 
                 if (bFlag)
@@ -294,7 +294,7 @@ namespace update
         /// </summary>
         /// <param name="sender"></param>
         /// <param name="e"></param>
-        private void timPress_Tick(object sender, EventArgs e)
+        private void timProgress_Tick(object sender, EventArgs e)
         {
             try
             {
@@ -307,7 +307,7 @@ namespace update
                     return;
 
                 int ipercent = (int)((long)iReadcount * 100 / iContentLength);
-                greDownLoad.Value = ipercent;
+                prgDownLoad.Value = ipercent;
 
             }
             catch (Exception ex)
