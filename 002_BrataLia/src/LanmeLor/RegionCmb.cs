@@ -1,9 +1,14 @@
 using System;
 using System.Collections.Generic;
+using System.Data.SqlClient;
 using System.Windows.Forms;
 
 namespace LanmeLor
 {
+    /// <summary>
+    /// The region lists the area comboboxes are filled from: the provinces here, their cities in
+    /// RegionCmb.City.cs and the cities' counties in RegionCmb.Area.cs.
+    /// </summary>
     public partial class RegionCmb
     {
         /// <summary>
