@@ -91,20 +91,20 @@ namespace BrataLia
         {
             this.pnMiddle = new Panel();
             base.SuspendLayout();
-            this.pnMiddle.BackColor = Color.FromArgb(0xf9, 0xf9, 0xf9);
+            this.pnMiddle.BackColor = Color.FromArgb(249, 249, 249);
             this.pnMiddle.Dock = DockStyle.Fill;
-            this.pnMiddle.Location = new Point(3, 0x26);
+            this.pnMiddle.Location = new Point(3, 38);
             this.pnMiddle.Name = "pnMiddle";
-            this.pnMiddle.Size = new Size(0x364, 0x235);
+            this.pnMiddle.Size = new Size(868, 565);
             this.pnMiddle.TabIndex = 1;
             base.AutoScaleMode = AutoScaleMode.None;
-            this.ClientSize = new Size(0x36a, 0x25e);
+            this.ClientSize = new Size(874, 606);
             base.Controls.Add(this.pnMiddle);
             this.ForeColor = Color.Black;
             base.MaximizeBox = false;
-            this.MaximumSize = new Size(0x36a, 0x25e);
+            this.MaximumSize = new Size(874, 606);
             base.MinimizeBox = false;
-            this.MinimumSize = new Size(0x324, 0x25e);
+            this.MinimumSize = new Size(804, 606);
             base.Name = "frmCustomMate";
             base.ShowIcon = false;
             base.ShowInTaskbar = false;

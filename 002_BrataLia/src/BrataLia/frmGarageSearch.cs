@@ -139,7 +139,7 @@ namespace BrataLia
             // frmGarageSearch
             // 
             this.AcceptButton = this.btnSearch;
-            this.BackColor = Color.FromArgb(0xf9, 0xf9, 0xf9);
+            this.BackColor = Color.FromArgb(249, 249, 249);
             this.ClientSize = new Size(620, 290);
             this.Controls.Add(this.btnSearch);
             this.FormBorderStyle = FormBorderStyle.FixedDialog;

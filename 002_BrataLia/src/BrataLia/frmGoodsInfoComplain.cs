@@ -106,7 +106,7 @@ namespace BrataLia
             this.btnSend.UseVisualStyleBackColor = true;
             this.btnSend.Click += new EventHandler(this.btnSend_Click);
             this.AutoScaleMode = AutoScaleMode.None;
-            this.BackColor = Color.FromArgb(0xf9, 0xf9, 0xf9);
+            this.BackColor = Color.FromArgb(249, 249, 249);
             this.ClientSize = new Size(470, 316);
             this.Controls.Add(this.label1);
             this.Controls.Add(this.label2);

@@ -18,7 +18,7 @@ namespace BrataLia
         /// Seconds left before a resend is allowed. It starts at 59 to match the initial button
         /// text "59秒后重发"; change both together.
         /// </summary>
-        private int iReSend = 0x3b;
+        private int iReSend = 59;
         private int iShowMsg = 1;
         private Label label1;
         private Label label2;
@@ -49,7 +49,7 @@ namespace BrataLia
                 int num = 0;
                 if (!ModuleBLL.bCheckMobileStr(this.txtMobile.Text.Trim()))
                 {
-                    this.lgShowMsg(2, 0x94, 0xb8, "请输入正确的手机号码!");
+                    this.lgShowMsg(2, 148, 184, "请输入正确的手机号码!");
                     this.txtMobile.Focus();
                 }
                 else
@@ -100,7 +100,7 @@ namespace BrataLia
             }
             catch (Exception exception)
             {
-                this.lgShowMsg(3, 0x94, 0xb8, exception.Message.Replace("'", "''"));
+                this.lgShowMsg(3, 148, 184, exception.Message.Replace("'", "''"));
                 this.txtSMS.Focus();
             }
         }
@@ -182,32 +182,32 @@ namespace BrataLia
             base.SuspendLayout();
             this.btnLogin.Font = new Font("微软雅黑", 12f);
             this.btnLogin.ForeColor = Color.Black;
-            this.btnLogin.Location = new Point(0x8a, 0x54);
+            this.btnLogin.Location = new Point(138, 84);
             this.btnLogin.Name = "btnLogin";
-            this.btnLogin.Size = new Size(0xbc, 40);
+            this.btnLogin.Size = new Size(188, 40);
             this.btnLogin.TabIndex = 7;
             this.btnLogin.Text = "登  录";
             this.btnLogin.UseVisualStyleBackColor = true;
             this.btnLogin.Click += new EventHandler(this.btnLogin_Click);
-            this.timReSend.Interval = 0x3e8;
+            this.timReSend.Interval = 1000;
             this.timReSend.Tick += new EventHandler(this.timReSend_Tick);
             this.lbShowMsg.AutoSize = true;
             this.lbShowMsg.BackColor = Color.Black;
-            this.lbShowMsg.Font = new Font("微软雅黑", 10.5f, FontStyle.Regular, GraphicsUnit.Point, 0x86);
+            this.lbShowMsg.Font = new Font("微软雅黑", 10.5f, FontStyle.Regular, GraphicsUnit.Point, 134);
             this.lbShowMsg.ForeColor = Color.White;
-            this.lbShowMsg.Location = new Point(0x94, 0xb8);
+            this.lbShowMsg.Location = new Point(148, 184);
             this.lbShowMsg.Name = "lbShowMsg";
-            this.lbShowMsg.Size = new Size(0x99, 20);
+            this.lbShowMsg.Size = new Size(153, 20);
             this.lbShowMsg.TabIndex = 0;
             this.lbShowMsg.Text = "请输入正确的手机号码!";
             this.lbShowMsg.TextAlign = ContentAlignment.MiddleCenter;
             this.lbShowMsg.Visible = false;
-            this.timShowMsg.Interval = 0x3e8;
+            this.timShowMsg.Interval = 1000;
             this.timShowMsg.Tick += new EventHandler(this.timShowMsg_Tick);
             this.pictureBox1.Image = Resources.logon_bg;
-            this.pictureBox1.Location = new Point(2, 0x26);
+            this.pictureBox1.Location = new Point(2, 38);
             this.pictureBox1.Name = "pictureBox1";
-            this.pictureBox1.Size = new Size(0x1da, 0x9e);
+            this.pictureBox1.Size = new Size(474, 158);
             this.pictureBox1.TabIndex = 8;
             this.pictureBox1.TabStop = false;
             this.pnMobile.Controls.Add(this.txtMobile);
@@ -215,23 +215,23 @@ namespace BrataLia
             this.pnMobile.Controls.Add(this.btnLogin);
             this.pnMobile.Location = new Point(8, 200);
             this.pnMobile.Name = "pnMobile";
-            this.pnMobile.Size = new Size(0x1d0, 0x88);
+            this.pnMobile.Size = new Size(464, 136);
             this.pnMobile.TabIndex = 12;
             this.pnMobile.Visible = false;
             this.pnMobile.VisibleChanged += new EventHandler(this.pnMobile_VisibleChanged);
             this.txtMobile.Font = new Font("微软雅黑", 12f);
             this.txtMobile.ForeColor = Color.Black;
-            this.txtMobile.Location = new Point(140, 0x24);
+            this.txtMobile.Location = new Point(140, 36);
             this.txtMobile.MaxLength = 11;
             this.txtMobile.Name = "txtMobile";
-            this.txtMobile.Size = new Size(0xb8, 0x1d);
+            this.txtMobile.Size = new Size(184, 29);
             this.txtMobile.TabIndex = 8;
             this.txtMobile.WaterText = "请输入手机号码";
-            this.label1.Font = new Font("微软雅黑", 12f, FontStyle.Regular, GraphicsUnit.Point, 0x86);
+            this.label1.Font = new Font("微软雅黑", 12f, FontStyle.Regular, GraphicsUnit.Point, 134);
             this.label1.ForeColor = Color.Black;
-            this.label1.Location = new Point(0x30, 40);
+            this.label1.Location = new Point(48, 40);
             this.label1.Name = "label1";
-            this.label1.Size = new Size(0x56, 0x1c);
+            this.label1.Size = new Size(86, 28);
             this.label1.TabIndex = 9;
             this.label1.Text = "手机号";
             this.label1.TextAlign = ContentAlignment.TopRight;
@@ -242,63 +242,63 @@ namespace BrataLia
             this.pnSMS.Controls.Add(this.btnReSendSMS);
             this.pnSMS.Location = new Point(8, 200);
             this.pnSMS.Name = "pnSMS";
-            this.pnSMS.Size = new Size(0x1d0, 0x88);
+            this.pnSMS.Size = new Size(464, 136);
             this.pnSMS.TabIndex = 13;
             this.pnSMS.Visible = false;
             this.txtSMS.Font = new Font("微软雅黑", 12f);
             this.txtSMS.ForeColor = Color.Black;
-            this.txtSMS.Location = new Point(140, 0x24);
+            this.txtSMS.Location = new Point(140, 36);
             this.txtSMS.MaxLength = 11;
             this.txtSMS.Name = "txtSMS";
-            this.txtSMS.Size = new Size(0x58, 0x1d);
+            this.txtSMS.Size = new Size(88, 29);
             this.txtSMS.TabIndex = 11;
             this.txtSMS.WaterText = "输入验证码";
             this.label2.AutoSize = true;
-            this.label2.Font = new Font("微软雅黑", 12f, FontStyle.Regular, GraphicsUnit.Point, 0x86);
+            this.label2.Font = new Font("微软雅黑", 12f, FontStyle.Regular, GraphicsUnit.Point, 134);
             this.label2.ForeColor = Color.Black;
-            this.label2.Location = new Point(0x53, 40);
+            this.label2.Location = new Point(83, 40);
             this.label2.Name = "label2";
-            this.label2.Size = new Size(0x3a, 0x15);
+            this.label2.Size = new Size(58, 21);
             this.label2.TabIndex = 12;
             this.label2.Text = "验证码";
             this.lbSMS.AutoSize = true;
             this.lbSMS.BackColor = SystemColors.Control;
-            this.lbSMS.Font = new Font("微软雅黑", 10.5f, FontStyle.Regular, GraphicsUnit.Point, 0x86);
+            this.lbSMS.Font = new Font("微软雅黑", 10.5f, FontStyle.Regular, GraphicsUnit.Point, 134);
             this.lbSMS.ForeColor = Color.Black;
-            this.lbSMS.Location = new Point(0x58, 4);
+            this.lbSMS.Location = new Point(88, 4);
             this.lbSMS.Name = "lbSMS";
-            this.lbSMS.Size = new Size(0x21, 20);
+            this.lbSMS.Size = new Size(33, 20);
             this.lbSMS.TabIndex = 10;
             this.lbSMS.Text = "      ";
             this.lbSMS.TextAlign = ContentAlignment.MiddleCenter;
-            this.btnLoginSMS.Font = new Font("微软雅黑", 10.5f, FontStyle.Regular, GraphicsUnit.Point, 0x86);
-            this.btnLoginSMS.Location = new Point(0x8a, 0x54);
+            this.btnLoginSMS.Font = new Font("微软雅黑", 10.5f, FontStyle.Regular, GraphicsUnit.Point, 134);
+            this.btnLoginSMS.Location = new Point(138, 84);
             this.btnLoginSMS.Name = "btnLoginSMS";
-            this.btnLoginSMS.Size = new Size(0xbc, 40);
+            this.btnLoginSMS.Size = new Size(188, 40);
             this.btnLoginSMS.TabIndex = 9;
             this.btnLoginSMS.Text = "提  交";
             this.btnLoginSMS.UseVisualStyleBackColor = true;
             this.btnLoginSMS.Click += new EventHandler(this.btnLoginSMS_Click);
-            this.btnReSendSMS.Font = new Font("微软雅黑", 10.5f, FontStyle.Regular, GraphicsUnit.Point, 0x86);
-            this.btnReSendSMS.Location = new Point(0xe8, 0x24);
+            this.btnReSendSMS.Font = new Font("微软雅黑", 10.5f, FontStyle.Regular, GraphicsUnit.Point, 134);
+            this.btnReSendSMS.Location = new Point(232, 36);
             this.btnReSendSMS.Name = "btnReSendSMS";
-            this.btnReSendSMS.Size = new Size(0x5c, 0x20);
+            this.btnReSendSMS.Size = new Size(92, 32);
             this.btnReSendSMS.TabIndex = 8;
             this.btnReSendSMS.Text = "59秒后重发";
             this.btnReSendSMS.UseVisualStyleBackColor = true;
             this.btnReSendSMS.Click += new EventHandler(this.btnReSendSMS_Click);
             base.AutoScaleMode = AutoScaleMode.None;
-            this.BackColor = Color.FromArgb(0xf9, 0xf9, 0xf9);
+            this.BackColor = Color.FromArgb(249, 249, 249);
             this.BackgroundImageLayout = ImageLayout.Center;
-            this.ClientSize = new Size(0x1de, 0x156);
+            this.ClientSize = new Size(478, 342);
             base.Controls.Add(this.lbShowMsg);
             base.Controls.Add(this.pnMobile);
             base.Controls.Add(this.pictureBox1);
             base.Controls.Add(this.pnSMS);
             base.MaximizeBox = false;
-            this.MaximumSize = new Size(0x1de, 0x156);
+            this.MaximumSize = new Size(478, 342);
             base.MinimizeBox = false;
-            this.MinimumSize = new Size(0x1de, 0x156);
+            this.MinimumSize = new Size(478, 342);
             base.Name = "frmLogin";
             base.ShowIcon = false;
             base.ShowInTaskbar = false;
@@ -360,7 +360,7 @@ namespace BrataLia
                     this.btnReSendSMS.Text = "获取验证码";
                     this.btnReSendSMS.Enabled = true;
                     this.timReSend.Enabled = false;
-                    this.iReSend = 0x3b;
+                    this.iReSend = 59;
                 }
             }
             catch (Exception exception)

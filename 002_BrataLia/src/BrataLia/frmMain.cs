@@ -25,7 +25,7 @@ namespace BrataLia
             this.tslUnread.Alignment = ToolStripItemAlignment.Right;
             this.tslUnread.ForeColor = Color.Red;
             this.pnMain.Dock = DockStyle.Fill;
-            this.pnMain.BackColor = Color.FromArgb(0xf9, 0xf9, 0xf9);
+            this.pnMain.BackColor = Color.FromArgb(249, 249, 249);
             base.ClientSize = new Size(856, 633 + 27);
             base.Controls.Add(this.pnMain);
             base.Controls.Add(this.tsMenu);
