@@ -31,11 +31,11 @@ namespace BrataLia
                 // A null total leaves the previously stored count unchanged.
                 if (UIL.MyCustom.MateGoods.sAllNum != null)
                 {
-                    this.sGoodsAllNum = UIL.MyCustom.MateGoods.sAllNum.ToString();
+                    this.sGoodsAllNum = UIL.MyCustom.MateGoods.sAllNum;
                 }
                 if (UIL.MyCustom.MateTruck.sAllNum != null)
                 {
-                    this.sTruckAllNum = UIL.MyCustom.MateTruck.sAllNum.ToString();
+                    this.sTruckAllNum = UIL.MyCustom.MateTruck.sAllNum;
                 }
             }
             catch (Exception exception)

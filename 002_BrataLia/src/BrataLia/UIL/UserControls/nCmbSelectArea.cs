@@ -326,17 +326,17 @@ namespace BrataLia.UIL.UserControls
                 // all are empty. An empty area list therefore returns the city id. The chosen list
                 // must hold a cmbItem selection, or this throws.
                 cmbItem oItem = (cmbItem)this.CmbArea.SelectedItem;
-                return (string)oItem.Value;
+                return oItem.Value;
             }
             else if (this.CmbCity.Items.Count != 0)
             {
                 cmbItem oItem = (cmbItem)this.CmbCity.SelectedItem;
-                return (string)oItem.Value;
+                return oItem.Value;
             }
             else if (this.CmbProv.Items.Count != 0)
             {
                 cmbItem oItem = (cmbItem)this.CmbProv.SelectedItem;
-                return (string)oItem.Value;
+                return oItem.Value;
             }
             else
             {
@@ -470,7 +470,7 @@ namespace BrataLia.UIL.UserControls
             this.CmbCity.Items.Clear();
             this.CmbArea.Items.Clear();
             cmbItem oItem = (cmbItem)this.CmbProv.SelectedItem;
-            LanmeLor.RegionCmb.lgLoadCmbCity(this.CmbCity, oItem.Value.ToString(),bCityLoadType);
+            LanmeLor.RegionCmb.lgLoadCmbCity(this.CmbCity, oItem.Value,bCityLoadType);
             if (this.CmbCity.Items.Count != 0)
             {
                 // Cities were just cleared, so index 0 is a change and fires
@@ -485,7 +485,7 @@ namespace BrataLia.UIL.UserControls
             // Areas are cleared before reloading, so none from the previous city survive.
             this.CmbArea.Items.Clear();
             cmbItem oItem = (cmbItem)this.CmbCity.SelectedItem;
-            LanmeLor.RegionCmb.lgLoadCmbArea(this.CmbArea, oItem.Value.ToString());
+            LanmeLor.RegionCmb.lgLoadCmbArea(this.CmbArea, oItem.Value);
             if (this.CmbArea.Items.Count != 0)
             {
                 // With no areas, lgGetSelectId returns the city id instead.

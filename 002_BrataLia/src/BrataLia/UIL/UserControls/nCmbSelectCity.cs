@@ -135,7 +135,7 @@ namespace BrataLia.UIL.UserControls
             {
                 return "0";
             }
-            return oItem.Value.ToString();
+            return oItem.Value;
         }
 
         /// <summary>
@@ -196,7 +196,7 @@ namespace BrataLia.UIL.UserControls
             cmbItem oItem = this.CmbProv.SelectedItem as cmbItem;
             if (oItem != null)
             {
-                LanmeLor.RegionCmb.lgLoadCmbCity(this.CmbCity, oItem.Value.ToString(), bCityLoadType);
+                LanmeLor.RegionCmb.lgLoadCmbCity(this.CmbCity, oItem.Value, bCityLoadType);
             }
             if (this.CmbCity.Items.Count != 0)
             {

@@ -115,11 +115,11 @@ namespace BrataLia.UIL.UserControls
         public string lgGetSelectValue()
         {
             // An empty list, or one with nothing selected, yields "0". A selected item must be a
-            // cmbItem with a string Value, or the cast throws.
+            // cmbItem, or the cast throws.
             if (CmbInside.SelectedItem != null)
             {
                 cmbItem oItem = (cmbItem)CmbInside.SelectedItem;
-                return (string)oItem.Value;
+                return oItem.Value;
             }
             else
             {
@@ -201,7 +201,7 @@ namespace BrataLia.UIL.UserControls
                 // 12288 is U+3000, the ideographic space, mapped to a plain space.
                 if (arr[i] == 12288)
                 {
-                    arr[i] = (char)' ';
+                    arr[i] = ' ';
                     continue;
                 }
                 // 65281 to 65374 (U+FF01 to U+FF5E) are the full-width ASCII forms. Subtracting
