@@ -46,7 +46,6 @@ namespace BrataLia
         {
             try
             {
-                int num = 0;
                 if (!ModuleBLL.bCheckMobileStr(this.txtMobile.Text.Trim()))
                 {
                     this.lgShowMsg(2, 148, 184, "请输入正确的手机号码!");
@@ -56,8 +55,7 @@ namespace BrataLia
                 {
                     // Only a result of 1 moves on to the code step. Any other value leaves the
                     // form as it is, with no message.
-                    num = BLLhuoyunHttps.cmdPostAuthCode(this.txtMobile.Text.Trim());
-                    switch (num)
+                    switch (BLLhuoyunHttps.cmdPostAuthCode(this.txtMobile.Text.Trim()))
                     {
                         case 1:
                             this.lbSMS.Text = string.Format("验证码已发送到：{0}，请查收并输入", this.txtMobile.Text.Trim());
@@ -111,8 +109,7 @@ namespace BrataLia
             {
                 this.lbSMS.Text = "";
                 // This clears the previous notice first, so a failed resend leaves lbSMS empty.
-                int num = BLLhuoyunHttps.cmdPostAuthCode(this.txtMobile.Text.Trim());
-                switch (num)
+                switch (BLLhuoyunHttps.cmdPostAuthCode(this.txtMobile.Text.Trim()))
                 {
                     case 1:
                         this.lbSMS.Text = string.Format("验证码已发送到：{0}，请查收并输入", this.txtMobile.Text.Trim());
