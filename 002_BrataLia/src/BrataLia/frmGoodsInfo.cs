@@ -382,15 +382,15 @@ namespace BrataLia
             {
                 RegistryKey Key;
                 Key = Microsoft.Win32.Registry.ClassesRoot.OpenSubKey(@"http\shell\open\command\");
-                string s = Key.GetValue("").ToString();
+                string sCommand = Key.GetValue("").ToString();
                 Key.Close();
                 Regex reg = new Regex("\"([^\"]+)\"|^(\\S+)");
-                MatchCollection mc = reg.Matches(s);
-                string temp = "";
+                MatchCollection mc = reg.Matches(sCommand);
+                string sPath = "";
                 if (mc.Count > 0)
                 {
-                    temp = mc[0].Groups[1].Success ? mc[0].Groups[1].Value : mc[0].Groups[2].Value;
-                    System.Diagnostics.Process.Start(temp, URL);
+                    sPath = mc[0].Groups[1].Success ? mc[0].Groups[1].Value : mc[0].Groups[2].Value;
+                    System.Diagnostics.Process.Start(sPath, URL);
                 }
             }
             catch (Exception ex)

@@ -353,12 +353,12 @@ namespace BrataLia
             {
                 Microsoft.Win32.RegistryKey rKey = Microsoft.Win32.Registry.ClassesRoot;
                 Microsoft.Win32.RegistryKey rSubKey = rKey.OpenSubKey("http\\shell\\open\\command\\");
-                string surl = rSubKey.GetValue("").ToString();
+                string sCommand = rSubKey.GetValue("").ToString();
                 rSubKey.Close();
                 // Takes the first double-quoted token of the command line, for example
                 // "C:\b\x.exe" -- "%1" gives C:\b\x.exe, or else its first word, as in C:\b\x.exe %1.
                 System.Text.RegularExpressions.Regex r = new System.Text.RegularExpressions.Regex("\"([^\"]+)\"|^(\\S+)");
-                System.Text.RegularExpressions.MatchCollection matches = r.Matches(surl);
+                System.Text.RegularExpressions.MatchCollection matches = r.Matches(sCommand);
                 String sPath = "";
                 if (matches.Count > 0)
                 {
