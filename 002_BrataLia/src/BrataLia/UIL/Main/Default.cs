@@ -35,7 +35,7 @@ namespace BrataLia.UIL.Main
 
         protected override void Dispose(bool disposing)
         {
-            if (disposing & (this.components != null))
+            if (disposing && (this.components != null))
             {
                 this.components.Dispose();
             }
@@ -53,32 +53,32 @@ namespace BrataLia.UIL.Main
             this.LblMessage.AutoEllipsis = true;
             this.LblMessage.Font = new Font("微软雅黑", 14.25f, FontStyle.Regular, GraphicsUnit.Point, 134);
             this.LblMessage.ForeColor = Color.Black;
-            this.LblMessage.Location = new Point(0xc0, 0xe4);
+            this.LblMessage.Location = new Point(192, 228);
             this.LblMessage.Margin = new Padding(0);
             this.LblMessage.Name = "LblMessage";
-            this.LblMessage.Size = new Size(0x214, 0x4c);
+            this.LblMessage.Size = new Size(532, 76);
             this.LblMessage.TabIndex = 8;
             this.LblMessage.Text = "Message";
             this.PicTitle.Image = Resources.MessageInfo;
-            this.PicTitle.Location = new Point(0xc0, 0xb0);
+            this.PicTitle.Location = new Point(192, 176);
             this.PicTitle.Name = "PicTitle";
-            this.PicTitle.Size = new Size(350, 0x2a);
+            this.PicTitle.Size = new Size(350, 42);
             this.PicTitle.TabIndex = 7;
             this.PicTitle.TabStop = false;
             this.PicLogo.Image = Resources.TipInfo;
-            this.PicLogo.Location = new Point(0x54, 0xb0);
+            this.PicLogo.Location = new Point(84, 176);
             this.PicLogo.Name = "PicLogo";
             this.PicLogo.Size = new Size(100, 100);
             this.PicLogo.TabIndex = 6;
             this.PicLogo.TabStop = false;
             base.AutoScaleMode = AutoScaleMode.None;
-            this.BackColor = Color.FromArgb(0xf9, 0xf9, 0xf9);
+            this.BackColor = Color.FromArgb(249, 249, 249);
             base.Controls.Add(this.LblMessage);
             base.Controls.Add(this.PicTitle);
             base.Controls.Add(this.PicLogo);
             this.ForeColor = Color.Black;
             base.Name = "Default";
-            base.Size = new Size(0x358, 0x279);
+            base.Size = new Size(856, 633);
             ((ISupportInitialize) this.PicTitle).EndInit();
             ((ISupportInitialize) this.PicLogo).EndInit();
             base.ResumeLayout(false);
