@@ -149,10 +149,10 @@ namespace BrataLia.UIL.Insurance
             this.lbStatus = this.lgAddRow("状态：", "lbStatus", 14);
             this.lbPolicy_no = this.lgAddRow("保单号：", "lbPolicy_no", 15);
             base.AutoScaleMode = AutoScaleMode.None;
-            this.BackColor = Color.FromArgb(0xf9, 0xf9, 0xf9);
+            this.BackColor = Color.FromArgb(249, 249, 249);
             this.ForeColor = Color.Black;
             base.Name = "Detail";
-            base.Size = new Size(750, 0x20b);
+            base.Size = new Size(750, 523);
             base.ResumeLayout(false);
         }
 
