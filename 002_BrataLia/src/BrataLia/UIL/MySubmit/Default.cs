@@ -744,9 +744,7 @@ namespace BrataLia.UIL.MySubmit
             {
                 // Matches on the tab's designer Name, so renaming a tab page stops its case from
                 // running.
-                string s = tabSubmit.SelectedTab.Name.ToString();
-
-                switch (s)
+                switch (tabSubmit.SelectedTab.Name)
                 {
                     case "tpSubmitGoods":
                         break;
@@ -816,8 +814,7 @@ namespace BrataLia.UIL.MySubmit
                 if (this.Parent == null) return;
                 //e.Result传入执行后返回的值
 
-                List<ColGoodsInfo> lstColGoodsInfo = new List<ColGoodsInfo>();
-                lstColGoodsInfo = (List<ColGoodsInfo>)e.Result;
+                List<ColGoodsInfo> lstColGoodsInfo = (List<ColGoodsInfo>)e.Result;
 
                 foreach (ColGoodsInfo mColGoodsInfo in lstColGoodsInfo)
                 {
@@ -874,8 +871,7 @@ namespace BrataLia.UIL.MySubmit
                 if (this.Parent == null) return;
                 //e.Result传入执行后返回的值
 
-                List<ColTruckInfo> lstColTruckInfo = new List<ColTruckInfo>();
-                lstColTruckInfo = (List<ColTruckInfo>)e.Result;
+                List<ColTruckInfo> lstColTruckInfo = (List<ColTruckInfo>)e.Result;
 
                 foreach (ColTruckInfo mColTruckInfo in lstColTruckInfo)
                 {
