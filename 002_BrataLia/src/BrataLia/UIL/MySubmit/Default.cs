@@ -287,20 +287,19 @@ namespace BrataLia.UIL.MySubmit
                 lstToCity.RemoveAt(lstToCity.Count - 1);
 
                 //删除显示
-                string s = txtCityShow.Text.Trim();
-                string[] l = s.Split('|');
+                string[] sCities = txtCityShow.Text.Trim().Split('|');
                 // With one entry left, the box is emptied and the prompt text is not restored.
-                if (l.Length == 0 || l.Length == 1)
+                if (sCities.Length == 0 || sCities.Length == 1)
                 {
                     txtCityShow.Text = "";
                     return;
                 }
-                txtCityShow.Text = string.Format("  {0}  ", l[0].Trim());
+                txtCityShow.Text = string.Format("  {0}  ", sCities[0].Trim());
                 // Stops before the last segment, which is the one being removed. For example, "  A
                 // |  B  |  C  " becomes "  A  |  B  ".
-                for (int i = 1; i < l.Length - 1; i++)
+                for (int i = 1; i < sCities.Length - 1; i++)
                 {
-                    txtCityShow.Text += string.Format("|  {0}  ", l[i].Trim());
+                    txtCityShow.Text += string.Format("|  {0}  ", sCities[i].Trim());
                 }
             }
             catch (Exception ex) { MessageBox.Show(ex.Message); }
