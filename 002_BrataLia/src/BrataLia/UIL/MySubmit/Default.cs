@@ -924,20 +924,20 @@ namespace BrataLia.UIL.MySubmit
                     return;
                 }
 
-                // b becomes true when either call returns a result; only then is the list
+                // bResent becomes true when either call returns a result; only then is the list
                 // reloaded. Any exception is reported as a network failure.
-                bool b = false;
+                bool bResent = false;
                 if (lstGID.Count != 0)
                 {
                     object o = BLLhuoyunHttps.cmdSubmitGoodsRe(lstGID);
-                    if (o != null) b = true;
+                    if (o != null) bResent = true;
                 }
                 if (lstTID.Count != 0)
                 {
                     object o = BLLhuoyunHttps.cmdSubmitTruckRe(lstTID);
-                    if (o != null) b = true;
+                    if (o != null) bResent = true;
                 }
-                if (b)
+                if (bResent)
                 {
                     MessageBox.Show("重发成功，已群发通知司机或货主");
                     dgvSelect.Rows.Clear();
