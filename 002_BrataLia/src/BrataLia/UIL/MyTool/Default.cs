@@ -148,18 +148,17 @@ namespace BrataLia.UIL.MyTool
                 RegistryKey key = Registry.ClassesRoot.OpenSubKey(@"http\shell\open\command\"); 
                 // If the key is absent, key is null and this call throws; the catch below shows
                 // the message and nothing opens.
-                string s1 = key.GetValue("").ToString(); 
+                string sCommand = key.GetValue("").ToString(); 
                 key.Close();
                 // Takes the text inside the first pair of double quotes, e.g.
                 // "C:\Apps\browser.exe" -- "%1" gives C:\Apps\browser.exe, or else the first word of
                 // an unquoted command, e.g. C:\Apps\browser.exe %1.
                 Regex r = new Regex("\"([^\"]+)\"|^(\\S+)");
-                MatchCollection m1 = r.Matches(s1); 
-                string s = "";
-                if (m1.Count > 0)
+                MatchCollection matches = r.Matches(sCommand); 
+                if (matches.Count > 0)
                 {
-                    s = m1[0].Groups[1].Success ? m1[0].Groups[1].Value : m1[0].Groups[2].Value;
-                    System.Diagnostics.Process.Start(s, URL);
+                    string sBrowser = matches[0].Groups[1].Success ? matches[0].Groups[1].Value : matches[0].Groups[2].Value;
+                    System.Diagnostics.Process.Start(sBrowser, URL);
                 }
             }
             catch (Exception error)
