@@ -511,11 +511,11 @@ namespace BrataLia.UIL.GoodsPlaza
                     return;
                 }
 
-                List<COL.ColGoodsList> cst = (List<COL.ColGoodsList>)e.Result;
+                List<COL.ColGoodsList> lstGoods = (List<COL.ColGoodsList>)e.Result;
 				// The grid is cleared only after a non-null result arrives for a control still
 				// hosted, so a failed load keeps the old rows.
 				dgvSelect.Rows.Clear();				
-                if (cst.Count == 0)
+                if (lstGoods.Count == 0)
                 {
                     // On an empty result only the max id is reset to 0. The min id keeps its
                     // previous value.
@@ -525,7 +525,7 @@ namespace BrataLia.UIL.GoodsPlaza
 
                 Int32 i = 0;
 
-                foreach (COL.ColGoodsList oCols in cst)
+                foreach (COL.ColGoodsList oCols in lstGoods)
                 {
                     if (i == 0)
                     {
@@ -543,7 +543,7 @@ namespace BrataLia.UIL.GoodsPlaza
                     dgvSelect.Rows.Add(sItems);
                     i = i + 1;
 
-                    if (i == cst.Count)
+                    if (i == lstGoods.Count)
                     {
                         LanmeLor.UserData.iGoodsMinId = Convert.ToInt32(oCols.Id.Trim());
                     }
@@ -620,15 +620,15 @@ namespace BrataLia.UIL.GoodsPlaza
                     return;
                 }
 
-                List<COL.ColGoodsList> cst = (List<COL.ColGoodsList>)e.Result;
-                if (cst.Count == 0)
+                List<COL.ColGoodsList> lstGoods = (List<COL.ColGoodsList>)e.Result;
+                if (lstGoods.Count == 0)
                 {
                     return;
                 }
 
                 Int32 i = 0;
 
-                foreach (COL.ColGoodsList oCols in cst)
+                foreach (COL.ColGoodsList oCols in lstGoods)
                 {
                     if (i == 0)
                     {
@@ -710,15 +710,15 @@ namespace BrataLia.UIL.GoodsPlaza
                     return;
                 }
 
-                List<COL.ColGoodsList> cst = (List<COL.ColGoodsList>)e.Result;
-                if (cst.Count == 0)
+                List<COL.ColGoodsList> lstGoods = (List<COL.ColGoodsList>)e.Result;
+                if (lstGoods.Count == 0)
                 {
                     return;
                 }
 
                 Int32 i = 0;
 
-                foreach (COL.ColGoodsList oCols in cst)
+                foreach (COL.ColGoodsList oCols in lstGoods)
                 {
                     String[] sItems = { oCols.Id.Trim(), 
                                               oCols.Go_region.Trim(),
@@ -729,7 +729,7 @@ namespace BrataLia.UIL.GoodsPlaza
 
                     i = i + 1;
 
-                    if (i == cst.Count)
+                    if (i == lstGoods.Count)
                     {
                         // The last appended row becomes the new lower bound for the next "more"
                         // request.
