@@ -157,8 +157,8 @@ namespace BrataLia.UIL.MyTool
                 MatchCollection matches = r.Matches(sCommand); 
                 if (matches.Count > 0)
                 {
-                    string sBrowser = matches[0].Groups[1].Success ? matches[0].Groups[1].Value : matches[0].Groups[2].Value;
-                    System.Diagnostics.Process.Start(sBrowser, URL);
+                    string sPath = matches[0].Groups[1].Success ? matches[0].Groups[1].Value : matches[0].Groups[2].Value;
+                    System.Diagnostics.Process.Start(sPath, URL);
                 }
             }
             catch (Exception error)
