@@ -93,12 +93,12 @@ namespace LanmeLor
             {
                 string[] strSplit;
                 string strSet = "";
-                using (System.IO.StreamReader objWriter = new System.IO.StreamReader(UserData.strCurPath + UserData.sFileUserToken, System.Text.Encoding.Default))
+                using (System.IO.StreamReader objReader = new System.IO.StreamReader(UserData.strCurPath + UserData.sFileUserToken, System.Text.Encoding.Default))
                 {
-                    strSet = objWriter.ReadToEnd();
+                    strSet = objReader.ReadToEnd();
                     strSet = ModuleBLL.Decrypt(strSet);
-                    objWriter.Close();
-                    objWriter.Dispose();
+                    objReader.Close();
+                    objReader.Dispose();
                 }
                 strSplit = strSet.Split('`');
                 // Text with no backtick, such as a failed or empty decrypt, counts as no saved
@@ -208,9 +208,9 @@ namespace LanmeLor
 
             try 
 	        {
-                using (System.IO.StreamReader objWriter = new System.IO.StreamReader(UserData.strCurPath + UserData.sFileUserSet, System.Text.Encoding.Default))
+                using (System.IO.StreamReader objReader = new System.IO.StreamReader(UserData.strCurPath + UserData.sFileUserSet, System.Text.Encoding.Default))
 		        {
-                    string strSet = objWriter.ReadToEnd();
+                    string strSet = objReader.ReadToEnd();
                     strSet = ModuleBLL.Decrypt(strSet);
                     string[] strSplit = strSet.Split('`');
                     // With fewer than two fields, sGoodsType and sTruckType keep their current
@@ -222,8 +222,8 @@ namespace LanmeLor
                     }
                     strSet = null;
                     strSplit = null;
-                    objWriter.Close();
-                    objWriter.Dispose();
+                    objReader.Close();
+                    objReader.Dispose();
 		        }
 	        }
 	        catch 
