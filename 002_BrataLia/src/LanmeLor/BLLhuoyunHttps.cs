@@ -164,7 +164,7 @@ namespace LanmeLor
 
                 // This must run after USER_TOKEN is set, because it persists the value just
                 // assigned.
-                clsSynFile.lgWriteMachineKen(ZaMachine.GetMachineID(), UserData.USER_TOKEN.ToString());
+                clsSynFile.lgWriteMachineKen(ZaMachine.GetMachineID(), UserData.USER_TOKEN);
 
                 ColCurUserInfo mColCurUserInfo = new ColCurUserInfo();
                 ReadCurUserInfoData(uInfo, mColCurUserInfo);

@@ -159,7 +159,7 @@ namespace LanmeLor
         {
             try
             {
-                string strTemp = ModuleBLL.Encrypt(strSet.ToString());
+                string strTemp = ModuleBLL.Encrypt(strSet);
                 using (System.IO.StreamWriter objWriter = new System.IO.StreamWriter(UserData.strAppPath + UserData.sFileUserSet, false, System.Text.Encoding.Default))
                 {
                     objWriter.Write(strTemp);
@@ -174,7 +174,7 @@ namespace LanmeLor
                 {
                     System.IO.Directory.CreateDirectory(UserData.strMyDocumentsPath);
                 }
-                string strTemp = ModuleBLL.Encrypt(strSet.ToString());
+                string strTemp = ModuleBLL.Encrypt(strSet);
                 using (System.IO.StreamWriter objWriter = new System.IO.StreamWriter(UserData.strMyDocumentsPath + UserData.sFileUserSet, false, System.Text.Encoding.Default))
                 {
                     objWriter.Write(strTemp);
