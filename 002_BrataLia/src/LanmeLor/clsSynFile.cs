@@ -117,8 +117,7 @@ namespace LanmeLor
                     // the method returns false.
                     if (strSplit[1].Trim().IndexOf("{") > -1)
                     {
-                        dynamic token = JsonConvert.DeserializeObject(strSplit[1].Trim());
-                        JToken nJobj = token as JToken;
+                        JToken nJobj = JsonConvert.DeserializeObject(strSplit[1].Trim()) as JToken;
                         UserData.USER_TOKEN = nJobj["token"] != null ? nJobj["token"].ToString() : "";
                     }
                     else {
