@@ -861,9 +861,7 @@ namespace LanmeLor
                 paramValues.Add("description", strDescription);
 
                 //02. 服务器
-                Object p_Object = AComLinkHttps.oSubmitPostData("/goods_submit", paramValues);
-
-                return p_Object;
+                return AComLinkHttps.oSubmitPostData("/goods_submit", paramValues);
             }
             catch (Exception ee)
             {
@@ -893,9 +891,7 @@ namespace LanmeLor
                 }
 
                 //02. 服务器
-                Object p_Object = AComLinkHttps.oSubmitPutData("/goods_submit/update", paramValues);
-
-                return p_Object;
+                return AComLinkHttps.oSubmitPutData("/goods_submit/update", paramValues);
             }
             catch (Exception ee)
             {
@@ -939,8 +935,7 @@ namespace LanmeLor
                 paramValues.Add("description", strDescription);
 
                 //02. 服务器
-                Object p_Object = AComLinkHttps.oSubmitPostData("/truck_submit", paramValues);
-                return p_Object;
+                return AComLinkHttps.oSubmitPostData("/truck_submit", paramValues);
             }
             catch (Exception ee)
             {
@@ -969,9 +964,7 @@ namespace LanmeLor
                 }
 
                 //02. 服务器
-                Object p_Object = AComLinkHttps.oSubmitPutData("/truck_submit/update", paramValues);
-
-                return p_Object;
+                return AComLinkHttps.oSubmitPutData("/truck_submit/update", paramValues);
             }
             catch (Exception ee)
             {
@@ -1016,9 +1009,7 @@ namespace LanmeLor
                 paramValues.Add("address", "");
 
                 //02. 服务器
-                Object p_Object = AComLinkHttps.oSubmitPostData("/complain", paramValues);
-
-                return p_Object;
+                return AComLinkHttps.oSubmitPostData("/complain", paramValues);
             }
             catch (Exception ee)
             {
@@ -1070,9 +1061,7 @@ namespace LanmeLor
                 paramValues.Add("go_time", colContract.Go_time);
 
                 //02. 服务器
-                Object p_Object = AComLinkHttps.oSubmitPostData("/contract", paramValues);
-
-                return p_Object;
+                return AComLinkHttps.oSubmitPostData("/contract", paramValues);
 
             }
             catch (Exception ee)
@@ -1123,9 +1112,7 @@ namespace LanmeLor
                 paramValues.Add("go_time", colContract.Go_time);
 
                 //02. 服务器
-                Object p_Object = AComLinkHttps.oSubmitPostData("/contract", paramValues);
-
-                return p_Object;
+                return AComLinkHttps.oSubmitPostData("/contract", paramValues);
             }
             catch (Exception ee)
             {
@@ -1175,9 +1162,7 @@ namespace LanmeLor
                 paramValues.Add("go_time", colContract.Go_time);
 
                 //02. 服务器
-                Object p_Object = AComLinkHttps.oSubmitPutData("/contract/update", paramValues);
-
-                return p_Object;
+                return AComLinkHttps.oSubmitPutData("/contract/update", paramValues);
             }
             catch (Exception ee)
             {
@@ -1203,9 +1188,7 @@ namespace LanmeLor
                 paramValues.Add("description_2", colContract.Contract_description2);
 
                 //02. 服务器
-                Object p_Object = AComLinkHttps.oSubmitPutData("/contract/update", paramValues);
-
-                return p_Object;
+                return AComLinkHttps.oSubmitPutData("/contract/update", paramValues);
             }
             catch (Exception ee)
             {
@@ -1229,9 +1212,7 @@ namespace LanmeLor
                 paramValues.Add("contract_id", sContract_id);
 
                 //02. 服务器
-                Object p_Object = AComLinkHttps.oSubmitPutData("/contract/update", paramValues);
-
-                return p_Object;
+                return AComLinkHttps.oSubmitPutData("/contract/update", paramValues);
             }
             catch (Exception ee)
             {
@@ -1862,9 +1843,7 @@ namespace LanmeLor
                 paramValues.Add("memo", sMemo);
 
                 //02. 服务器
-                Object p_Object = AComLinkHttps.oSubmitPostData("/garage", paramValues);
-
-                return p_Object;
+                return AComLinkHttps.oSubmitPostData("/garage", paramValues);
             }
             catch (Exception ee)
             {
@@ -1897,9 +1876,7 @@ namespace LanmeLor
                 paramValues.Add("memo", sMemo);
 
                 //02. 服务器
-                Object p_Object = AComLinkHttps.oSubmitPostData("/garage/modify", paramValues);
-
-                return p_Object;
+                return AComLinkHttps.oSubmitPostData("/garage/modify", paramValues);
             }
             catch (Exception ee)
             {
@@ -1928,9 +1905,7 @@ namespace LanmeLor
                 paramValues.Add("memo", sMemo.Trim());
 
                 //02. 服务器
-                Object p_Object = AComLinkHttps.oSubmitPutData(SBURL.ToString(), paramValues);
-
-                return p_Object;
+                return AComLinkHttps.oSubmitPutData(SBURL.ToString(), paramValues);
             }
             catch (Exception ee)
             {
@@ -2167,9 +2142,7 @@ namespace LanmeLor
                 paramValues.Add("eff_date", sEff_date);
 
                 //02. 服务器
-                Object p_Object = AComLinkHttps.oSubmitPostData("/insurance", paramValues);
-
-                return p_Object;
+                return AComLinkHttps.oSubmitPostData("/insurance", paramValues);
             }
             catch (Exception ee)
             {
