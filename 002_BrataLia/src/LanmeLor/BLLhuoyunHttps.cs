@@ -29,9 +29,7 @@ namespace LanmeLor
             try
             {
                 //02. 服务器
-                Object obj = AComLinkHttps.oGetDataByParm("/version/pc", null);
-
-                mJToken = obj as JToken;
+                mJToken = AComLinkHttps.oGetDataByParm("/version/pc", null) as JToken;
                 if (mJToken == null)
                     return null;
 
@@ -88,9 +86,7 @@ namespace LanmeLor
                 parm.Add("pc", "1");
 
                 //02. 服务器
-                Object obj = AComLinkHttps.oSubmitPostData("/sms", parm);
-
-                JToken mJToken = obj as JToken;
+                JToken mJToken = AComLinkHttps.oSubmitPostData("/sms", parm) as JToken;
                 if (mJToken == null)
                 {
                     throw new Exception("验证码发送失败");
@@ -135,9 +131,7 @@ namespace LanmeLor
                 parm.Add("pc", "1");
 
                 //02. 服务器
-                Object obj = AComLinkHttps.oSubmitPostData("/sms", parm);
-
-                JToken mJToken = obj as JToken;
+                JToken mJToken = AComLinkHttps.oSubmitPostData("/sms", parm) as JToken;
                 if (mJToken == null)
                 {
                     throw new Exception("校验验证码失败，mJToken为null");
@@ -189,9 +183,7 @@ namespace LanmeLor
                 paramValues.Add("action", strAction);
 
                 //02. 服务器
-                Object obj = AComLinkHttps.oGetDataByParm("/user", paramValues);
-
-                JToken mJToken = obj as JToken;
+                JToken mJToken = AComLinkHttps.oGetDataByParm("/user", paramValues) as JToken;
                 if (mJToken == null)
                 {
                     throw new Exception("mJToken为null");
@@ -225,9 +217,7 @@ namespace LanmeLor
             try
             {
                 //02. 服务器
-                Object obj = AComLinkHttps.oGetDataByParm("/provinces", null);
-
-                JToken mJToken = obj as JToken;
+                JToken mJToken = AComLinkHttps.oGetDataByParm("/provinces", null) as JToken;
                 if (mJToken == null)
                 {
                     return;
@@ -288,9 +278,7 @@ namespace LanmeLor
                 paramValues.Add("action", strAction);
 
                 //02. 服务器
-                Object obj = AComLinkHttps.oGetDataByParm("/user", paramValues);
-
-                JToken mJToken = obj as JToken;
+                JToken mJToken = AComLinkHttps.oGetDataByParm("/user", paramValues) as JToken;
                 if (mJToken == null)
                 {
                     throw new Exception("mJToken为null");
@@ -340,9 +328,7 @@ namespace LanmeLor
                 paramValues.Add("allPublished", Convert.ToString(0));
 
                 //02. 服务器
-                Object obj = AComLinkHttps.oGetDataByParm("/goods", paramValues);
-
-                JToken mJToken = obj as JToken;
+                JToken mJToken = AComLinkHttps.oGetDataByParm("/goods", paramValues) as JToken;
                 if (mJToken == null)
                 {
                     return null;
@@ -398,9 +384,7 @@ namespace LanmeLor
                 paramValues.Add("allPublished", Convert.ToString(0));
 
                 //02. 服务器
-                Object obj = AComLinkHttps.oGetDataByParm("/trucks", paramValues);
-
-                JToken mJToken = obj as JToken;
+                JToken mJToken = AComLinkHttps.oGetDataByParm("/trucks", paramValues) as JToken;
                 if (mJToken == null)
                 {
                     return null;
@@ -450,9 +434,7 @@ namespace LanmeLor
                 strGourl = "/goods_source/" + sGoodsId + "/truck_id/" + sTruckId;
 
                 //02. 服务器
-                Object obj = AComLinkHttps.oGetDataNoParm(strGourl);
-
-                JToken mJToken = obj as JToken;
+                JToken mJToken = AComLinkHttps.oGetDataNoParm(strGourl) as JToken;
                 if (mJToken == null)
                 {
                     return false;
@@ -495,9 +477,7 @@ namespace LanmeLor
                 strGourl = "/truck_source/" + sTruckId + "/goods_id/" + sGoodsId;
 
                 //02. 服务器
-                Object obj = AComLinkHttps.oGetDataNoParm(strGourl);
-
-                JToken mJToken = obj as JToken;
+                JToken mJToken = AComLinkHttps.oGetDataNoParm(strGourl) as JToken;
                 if (mJToken == null)
                 {
                     return false;
@@ -538,9 +518,7 @@ namespace LanmeLor
                 paramValues.Add("allPublished", Convert.ToString(2));
 
                 //02. 服务器
-                Object obj = AComLinkHttps.oGetDataByParm("/goods_source", paramValues);
-
-                JToken mJToken = obj as JToken;
+                JToken mJToken = AComLinkHttps.oGetDataByParm("/goods_source", paramValues) as JToken;
                 if (mJToken == null)
                 {
                     return null;
@@ -591,9 +569,7 @@ namespace LanmeLor
                 paramValues.Add("allPublished", Convert.ToString(2));
 
                 //02. 服务器
-                Object obj = AComLinkHttps.oGetDataByParm("/truck_source", paramValues);
-
-                JToken mJToken = obj as JToken;
+                JToken mJToken = AComLinkHttps.oGetDataByParm("/truck_source", paramValues) as JToken;
                 if (mJToken == null)
                 {
                     return null;
@@ -644,9 +620,7 @@ namespace LanmeLor
                 paramValues.Add("goods_id", sGoodsId);
 
                 //02. 服务器
-                Object obj = AComLinkHttps.oGetDataByParm("/contract", paramValues);
-
-                JToken mJToken = obj as JToken;
+                JToken mJToken = AComLinkHttps.oGetDataByParm("/contract", paramValues) as JToken;
                 if (mJToken == null)
                 {
                     return null;
@@ -699,9 +673,7 @@ namespace LanmeLor
                 paramValues.Add("phone", sMobile);
 
                 //02. 服务器
-                Object obj = AComLinkHttps.oGetDataByParm("/user", paramValues);
-
-                JToken mJToken = obj as JToken;
+                JToken mJToken = AComLinkHttps.oGetDataByParm("/user", paramValues) as JToken;
                 if (mJToken == null)
                 {
                     return null;
@@ -738,9 +710,7 @@ namespace LanmeLor
                 paramValues.Add("count", "99");
 
                 //02. 服务器
-                Object obj = AComLinkHttps.oGetDataByParm("/truck_source", paramValues);
-
-                JToken mJToken = obj as JToken;
+                JToken mJToken = AComLinkHttps.oGetDataByParm("/truck_source", paramValues) as JToken;
                 if (mJToken == null)
                 {
                     return null;
@@ -793,9 +763,7 @@ namespace LanmeLor
                 paramValues.Add("count", "99");
 
                 //02. 服务器
-                Object obj = AComLinkHttps.oGetDataByParm("/goods_source", paramValues);
-
-                JToken mJToken = obj as JToken;
+                JToken mJToken = AComLinkHttps.oGetDataByParm("/goods_source", paramValues) as JToken;
                 if (mJToken == null)
                 {
                     return null;
@@ -1451,9 +1419,7 @@ namespace LanmeLor
                 paramValues.Add("count", "100");
 
                 //02. 服务器
-                Object obj = AComLinkHttps.oGetDataByParm("/contract", paramValues);
-
-                JToken mJToken = obj as JToken;
+                JToken mJToken = AComLinkHttps.oGetDataByParm("/contract", paramValues) as JToken;
                 if (mJToken == null)
                 {
                     return null;
@@ -1504,9 +1470,7 @@ namespace LanmeLor
                 paramValues.Add("count", "100");
 
                 //02. 服务器
-                Object obj = AComLinkHttps.oGetDataByParm("/contract", paramValues);
-
-                JToken mJToken = obj as JToken;
+                JToken mJToken = AComLinkHttps.oGetDataByParm("/contract", paramValues) as JToken;
                 if (mJToken == null)
                 {
                     return null;
@@ -1563,9 +1527,7 @@ namespace LanmeLor
                 paramValues.Add("contract_id", sContract_id);
 
                 //02. 服务器
-                Object obj = AComLinkHttps.oGetDataByParm("/contract", paramValues);
-
-                JToken mJToken = obj as JToken;
+                JToken mJToken = AComLinkHttps.oGetDataByParm("/contract", paramValues) as JToken;
                 if (mJToken == null)
                 {
                     return false;
@@ -1646,9 +1608,7 @@ namespace LanmeLor
                 paramValues.Add("count", sCount);
 
                 //02. 服务器
-                Object obj = AComLinkHttps.oGetDataByParm("/garage", paramValues);
-
-                JToken mJToken = obj as JToken;
+                JToken mJToken = AComLinkHttps.oGetDataByParm("/garage", paramValues) as JToken;
                 if (mJToken == null)
                 {
                     return null;
@@ -1715,9 +1675,7 @@ namespace LanmeLor
                 paramValues.Add("count", sCount);
 
                 //02. 服务器
-                Object obj = AComLinkHttps.oGetDataByParm("/garage/search", paramValues);
-
-                JToken mJToken = obj as JToken;
+                JToken mJToken = AComLinkHttps.oGetDataByParm("/garage/search", paramValues) as JToken;
                 if (mJToken == null)
                 {
                     return null;
@@ -1769,9 +1727,7 @@ namespace LanmeLor
                 paramValues.Add("mobile", sMobile);
 
                 //02. 服务器
-                Object obj = AComLinkHttps.oGetDataByParm("/garage/check_num", paramValues);
-
-                JToken mJToken = obj as JToken;
+                JToken mJToken = AComLinkHttps.oGetDataByParm("/garage/check_num", paramValues) as JToken;
                 if (mJToken == null)
                 {
                     throw new Exception("mJToken为null");
@@ -1960,9 +1916,7 @@ namespace LanmeLor
                 SBURL.Append(sUserId);
 
                 //02. 服务器
-                Object obj = AComLinkHttps.oGetDataNoParm(SBURL.ToString());
-
-                JToken mJToken = obj as JToken;
+                JToken mJToken = AComLinkHttps.oGetDataNoParm(SBURL.ToString()) as JToken;
                 if (mJToken == null)
                 {
                     return null;
@@ -1995,9 +1949,7 @@ namespace LanmeLor
                 SBURL.Append(sUserId);
 
                 //02. 服务器
-                Object obj = AComLinkHttps.oGetDataNoParm(SBURL.ToString());
-
-                JToken mJToken = obj as JToken;
+                JToken mJToken = AComLinkHttps.oGetDataNoParm(SBURL.ToString()) as JToken;
                 if (mJToken == null)
                 {
                     return false;
@@ -2046,9 +1998,7 @@ namespace LanmeLor
                 SBURL.Append(sUserId);
 
                 //02. 服务器
-                Object obj = AComLinkHttps.oGetDataNoParm(SBURL.ToString());
-
-                JToken mJToken = obj as JToken;
+                JToken mJToken = AComLinkHttps.oGetDataNoParm(SBURL.ToString()) as JToken;
                 if (mJToken == null)
                 {
                     return null;
@@ -2168,9 +2118,7 @@ namespace LanmeLor
 
 
                 //02. 服务器
-                Object obj = AComLinkHttps.oGetDataByParm("/insurance", paramValues);
-
-                JToken mJToken = obj as JToken;
+                JToken mJToken = AComLinkHttps.oGetDataByParm("/insurance", paramValues) as JToken;
                 if (mJToken == null)
                 {
                     return null;
@@ -2220,9 +2168,7 @@ namespace LanmeLor
                 paramValues.Add("insurance_id", sInsuranceId);
 
                 //02. 服务器
-                Object obj = AComLinkHttps.oGetDataByParm("/insurance", paramValues);
-
-                JToken mJToken = obj as JToken;
+                JToken mJToken = AComLinkHttps.oGetDataByParm("/insurance", paramValues) as JToken;
                 if (mJToken == null)
                 {
                     return null;
@@ -2257,9 +2203,7 @@ namespace LanmeLor
                 paramValues = new Dictionary<string, string>();
 
                 //02. 服务器
-                Object obj = AComLinkHttps.oGetDataByParm("/version/switch", paramValues);
-
-                JToken mJToken = obj as JToken;
+                JToken mJToken = AComLinkHttps.oGetDataByParm("/version/switch", paramValues) as JToken;
                 if (mJToken == null)
                 {
                     throw new Exception("mJToken为null");
