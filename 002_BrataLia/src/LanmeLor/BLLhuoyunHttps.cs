@@ -2418,8 +2418,7 @@ namespace LanmeLor
         {
             try
             {
-                JArray items = JArray.Parse(sStr);
-                return items;
+                return JArray.Parse(sStr);
             }
             catch
             {
