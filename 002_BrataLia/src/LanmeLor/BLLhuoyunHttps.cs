@@ -1922,10 +1922,10 @@ namespace LanmeLor
                     return null;
                 }
 
-                ColGarageInfo p_ColInArr = new ColGarageInfo();
-                ReadGarageInfoData(mJToken, p_ColInArr);        //读取返回信息
+                ColGarageInfo p_ColGarageInfo = new ColGarageInfo();
+                ReadGarageInfoData(mJToken, p_ColGarageInfo);        //读取返回信息
 
-                return p_ColInArr;
+                return p_ColGarageInfo;
             }
             catch (Exception ee)
             {
@@ -2004,10 +2004,10 @@ namespace LanmeLor
                     return null;
                 }
 
-                ColGarageInfo p_ColInArr = new ColGarageInfo();
-                ReadGarageInfoData(mJToken, p_ColInArr);        //读取返回信息
+                ColGarageInfo p_ColGarageInfo = new ColGarageInfo();
+                ReadGarageInfoData(mJToken, p_ColGarageInfo);        //读取返回信息
 
-                return p_ColInArr;
+                return p_ColGarageInfo;
             }
             catch (Exception ee)
             {
@@ -2819,8 +2819,8 @@ namespace LanmeLor
                 {
                     // Each route becomes a dictionary with "go" and "to" city ids, appended in
                     // reply order. A value that is not an array makes JArray.Parse throw.
-                    JArray TJArrayt = JArray.Parse(mJToken["each_line"].ToString());
-                    foreach (JToken jToken in TJArrayt)
+                    JArray tJar = JArray.Parse(mJToken["each_line"].ToString());
+                    foreach (JToken jToken in tJar)
                     {
                         mDictionary = new Dictionary<string, string>();
                         mDictionary.Add("go", jToken["go_city_id"] != null ? jToken["go_city_id"].ToString() : "");
