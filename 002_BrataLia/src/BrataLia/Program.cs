@@ -73,7 +73,7 @@ namespace BrataLia
         /// </summary>
         public static bool lgLogin()
         {
-            if (clsSynFile.lgReadMachineKen())
+            if (clsSynFile.lgReadMachineToken())
             {
                 try
                 {

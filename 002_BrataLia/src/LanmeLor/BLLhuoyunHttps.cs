@@ -158,7 +158,7 @@ namespace LanmeLor
 
                 // This must run after USER_TOKEN is set, because it persists the value just
                 // assigned.
-                clsSynFile.lgWriteMachineKen(ZaMachine.GetMachineID(), UserData.USER_TOKEN);
+                clsSynFile.lgWriteMachineToken(ZaMachine.GetMachineID(), UserData.USER_TOKEN);
 
                 ColCurUserInfo mColCurUserInfo = new ColCurUserInfo();
                 ReadCurUserInfoData(uInfo, mColCurUserInfo);

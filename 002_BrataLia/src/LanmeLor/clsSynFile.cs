@@ -24,14 +24,14 @@ namespace LanmeLor
         /// against the documents folder. Only that path updates strCurPath, so later reads agree
         /// with where the file went.
         /// </summary>
-        public static void lgWriteMachineKen(string strMachineId,string strToken)
+        public static void lgWriteMachineToken(string strMachineId,string strToken)
         {
             try
             {
                 StringBuilder strbrTemp = new StringBuilder();
                 strbrTemp.Append(strMachineId);
                 // The backtick separates the two fields. A machine id containing one would shift
-                // the token when lgReadMachineKen splits the text.
+                // the token when lgReadMachineToken splits the text.
                 strbrTemp.Append("`");
                 strbrTemp.Append(strToken);
 
@@ -73,7 +73,7 @@ namespace LanmeLor
         /// Returns true only when the file decrypts, splits into at least two fields and yields a
         /// non-blank token. Any exception gives false.
         /// </summary>
-        public static bool lgReadMachineKen()
+        public static bool lgReadMachineToken()
         {
             if (!System.IO.File.Exists(UserData.strAppPath + UserData.sFileUserToken)
                 && !System.IO.File.Exists(UserData.strMyDocumentsPath + UserData.sFileUserToken))
