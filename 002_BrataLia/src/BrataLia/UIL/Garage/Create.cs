@@ -232,19 +232,19 @@ namespace BrataLia.UIL.Garage
             this.cmbLineTo.nCityLoadType = true;
             this.btnSave.Font = new Font("微软雅黑", 14.25f, FontStyle.Regular, GraphicsUnit.Point, 134);
             this.btnSave.ForeColor = Color.Black;
-            this.btnSave.Location = new Point(0x12a, 390);
+            this.btnSave.Location = new Point(298, 390);
             this.btnSave.Name = "btnSave";
-            this.btnSave.Size = new Size(140, 0x2c);
+            this.btnSave.Size = new Size(140, 44);
             this.btnSave.TabIndex = 12;
             this.btnSave.Text = "添  加";
             this.btnSave.UseVisualStyleBackColor = true;
             this.btnSave.Click += new EventHandler(this.btnSave_Click);
             base.AutoScaleMode = AutoScaleMode.None;
-            this.BackColor = Color.FromArgb(0xf9, 0xf9, 0xf9);
+            this.BackColor = Color.FromArgb(249, 249, 249);
             base.Controls.Add(this.btnSave);
             this.ForeColor = Color.Black;
             base.Name = "Create";
-            base.Size = new Size(750, 0x20b);
+            base.Size = new Size(750, 523);
             base.ResumeLayout(false);
             base.PerformLayout();
         }

@@ -170,10 +170,10 @@ namespace BrataLia.UIL.Garage
             this.lgAddField("最新位置", this.lbAddress, "lbAddress", 6);
             this.lgAddField("定位时间", this.lbAddressTime, "lbAddressTime", 7);
             base.AutoScaleMode = AutoScaleMode.None;
-            this.BackColor = Color.FromArgb(0xf9, 0xf9, 0xf9);
+            this.BackColor = Color.FromArgb(249, 249, 249);
             this.ForeColor = Color.Black;
             base.Name = "Detail";
-            base.Size = new Size(750, 0x20b);
+            base.Size = new Size(750, 523);
             base.ResumeLayout(false);
             base.PerformLayout();
         }

@@ -268,7 +268,7 @@ namespace BrataLia.UIL.MyContract
             base.Controls.Add(this.txtDescription1);
             base.Controls.Add(this.panel1);
             base.AutoScaleMode = AutoScaleMode.None;
-            this.BackColor = Color.FromArgb(0xf9, 0xf9, 0xf9);
+            this.BackColor = Color.FromArgb(249, 249, 249);
             this.ForeColor = Color.Black;
             base.Name = "Create";
             base.Size = new Size(750, 530);

@@ -171,7 +171,7 @@ namespace BrataLia.UIL.MyContract
             base.Controls.Add(this.lbPartyB);
             base.Controls.Add(this.lbContract);
             base.AutoScaleMode = AutoScaleMode.None;
-            this.BackColor = Color.FromArgb(0xf9, 0xf9, 0xf9);
+            this.BackColor = Color.FromArgb(249, 249, 249);
             this.ForeColor = Color.Black;
             base.Name = "Detail";
             base.Size = new Size(750, 530);

@@ -103,7 +103,7 @@ namespace BrataLia.UIL.MyContract
             this.lbMethod.Location = new Point(60, 128);
             this.lbMethod.Name = "lbMethod";
             base.AutoScaleMode = AutoScaleMode.None;
-            this.BackColor = Color.FromArgb(0xf9, 0xf9, 0xf9);
+            this.BackColor = Color.FromArgb(249, 249, 249);
             base.Controls.Add(this.lbMethod);
             base.Controls.Add(this.lbGoTime);
             base.Controls.Add(this.lbGoods);
