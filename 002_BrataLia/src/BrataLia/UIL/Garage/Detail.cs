@@ -123,7 +123,7 @@ namespace BrataLia.UIL.Garage
 
         protected override void Dispose(bool disposing)
         {
-            if (disposing & (this.components != null))
+            if (disposing && (this.components != null))
             {
                 this.components.Dispose();
             }

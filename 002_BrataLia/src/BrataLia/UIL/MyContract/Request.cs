@@ -53,7 +53,7 @@ namespace BrataLia.UIL.MyContract
 
         protected override void Dispose(bool disposing)
         {
-            if (disposing & (this.components != null))
+            if (disposing && (this.components != null))
             {
                 this.components.Dispose();
             }
