@@ -605,9 +605,7 @@ namespace BrataLia.UIL.MyCustom
         {
             try
             {
-                string stabName = tabSelect.SelectedTab.Name.ToString();
-
-                switch (stabName)
+                switch (tabSelect.SelectedTab.Name)
                 {
                     case ("tpSelectOne"):
 
@@ -842,8 +840,8 @@ namespace BrataLia.UIL.MyCustom
                 // Any segments after the second are not drawn. A value with no 'ǀ' would throw on
                 // info[1].
                 string[] info = e.Value.ToString().Split('ǀ');
-                e.Graphics.DrawString(info[0].ToString(), fontTitle, Brushes.DarkSlateGray, rectangle.X + 10, rectangle.Y + 20);
-                e.Graphics.DrawString(info[1].ToString(), fontBase, Brushes.DimGray, rectangle.X + 10, rectangle.Y + 55);
+                e.Graphics.DrawString(info[0], fontTitle, Brushes.DarkSlateGray, rectangle.X + 10, rectangle.Y + 20);
+                e.Graphics.DrawString(info[1], fontBase, Brushes.DimGray, rectangle.X + 10, rectangle.Y + 55);
             }
 
             e.Handled = true;//绘制完成后，这个cell将不被系统重绘了  
@@ -978,7 +976,7 @@ namespace BrataLia.UIL.MyCustom
 
                 // The match dialog may hand back a new count string; null leaves the cell as it
                 // was.
-                if (fCustom.sGoodsAllNum != null) { dgvSelectGoods["GoodsRecord", e.RowIndex].Value = fCustom.sGoodsAllNum.ToString(); }
+                if (fCustom.sGoodsAllNum != null) { dgvSelectGoods["GoodsRecord", e.RowIndex].Value = fCustom.sGoodsAllNum; }
 
                 // Lets the host refresh its unread indicator after the dialog, whose actions may
                 // have changed the counts.
@@ -1024,8 +1022,8 @@ namespace BrataLia.UIL.MyCustom
             else if (e.ColumnIndex == 2)
             {
                 string[] info = e.Value.ToString().Split('ǀ');
-                e.Graphics.DrawString(info[0].ToString(), fontTitle, Brushes.DarkSlateGray, rectangle.X + 10, rectangle.Y + 10);
-                e.Graphics.DrawString(info[1].ToString(), fontBase, Brushes.DimGray, rectangle.X + 10, rectangle.Y + 45);
+                e.Graphics.DrawString(info[0], fontTitle, Brushes.DarkSlateGray, rectangle.X + 10, rectangle.Y + 10);
+                e.Graphics.DrawString(info[1], fontBase, Brushes.DimGray, rectangle.X + 10, rectangle.Y + 45);
             }
 
             e.Handled = true;//绘制完成后，这个cell将不被系统重绘了  
@@ -1093,7 +1091,7 @@ namespace BrataLia.UIL.MyCustom
                 fCustom.ShowDialog();
 
                 // A null return from the dialog keeps the current counts.
-                if (fCustom.sTruckAllNum != null) { dgvSelectTruck["TruckRecord", e.RowIndex].Value = fCustom.sTruckAllNum.ToString(); }
+                if (fCustom.sTruckAllNum != null) { dgvSelectTruck["TruckRecord", e.RowIndex].Value = fCustom.sTruckAllNum; }
 
                 if (eRefreshUnreadExist != null)
                 {
