@@ -248,9 +248,9 @@ namespace BrataLia.UIL.MyContract
             // cell may be painted while its value is still null.
             if (e.RowIndex < 0 || e.RowIndex >= dgvSelectUn.Rows.Count || e.ColumnIndex == -1 || e.ColumnIndex != 2 || e.Value == null) return;
             Rectangle rect = e.CellBounds;
-            Font font20 = new Font("微软雅黑", 15F, FontStyle.Regular);
-            Font font16 = new Font("微软雅黑", 12F, FontStyle.Regular);
-            Font font18 = new Font("微软雅黑", 14F, FontStyle.Regular);
+            Font fontTitle = new Font("微软雅黑", 15F, FontStyle.Regular);
+            Font fontBase = new Font("微软雅黑", 12F, FontStyle.Regular);
+            Font fontNormal = new Font("微软雅黑", 14F, FontStyle.Regular);
             e.PaintBackground(e.ClipBounds, false);
             // The selected background is drawn when the flags include Displayed, Selected and
             // Visible, whatever others (ReadOnly, Resizable) the cell carries.
@@ -258,45 +258,39 @@ namespace BrataLia.UIL.MyContract
             {
                 e.PaintBackground(e.ClipBounds, true);
             }
-            string strValue;
-            string[] arrValue;
-            strValue = e.Value.ToString();
-            arrValue = strValue.Split('ǀ');
-            e.Graphics.DrawString(arrValue[0].ToString(), font20, Brushes.DarkSlateGray, rect.X + 10, rect.Y + 10);
-            e.Graphics.DrawString(arrValue[1].ToString(), font16, Brushes.DimGray, rect.X + 10, rect.Y + 45);
+            string[] arrValue = e.Value.ToString().Split('ǀ');
+            e.Graphics.DrawString(arrValue[0], fontTitle, Brushes.DarkSlateGray, rect.X + 10, rect.Y + 10);
+            e.Graphics.DrawString(arrValue[1], fontBase, Brushes.DimGray, rect.X + 10, rect.Y + 45);
             // Marking the paint as handled stops the grid from also drawing the raw text with its
             // 'ǀ' separators.
             e.Handled = true;
-            font20.Dispose();
-            font16.Dispose();
-            font18.Dispose();
+            fontTitle.Dispose();
+            fontBase.Dispose();
+            fontNormal.Dispose();
         }
 
         private void dgvSelectEd_CellPainting(object sender, DataGridViewCellPaintingEventArgs e)
         {
             if (e.RowIndex < 0 || e.RowIndex >= dgvSelectEd.Rows.Count || e.ColumnIndex == -1 || e.ColumnIndex != 4 || e.Value == null) return;
             Rectangle rect = e.CellBounds;
-            Font font20 = new Font("微软雅黑", 15F, FontStyle.Regular);
-            Font font16 = new Font("微软雅黑", 12F, FontStyle.Regular);
-            Font font18 = new Font("微软雅黑", 14F, FontStyle.Regular);
+            Font fontTitle = new Font("微软雅黑", 15F, FontStyle.Regular);
+            Font fontBase = new Font("微软雅黑", 12F, FontStyle.Regular);
+            Font fontNormal = new Font("微软雅黑", 14F, FontStyle.Regular);
             e.PaintBackground(e.ClipBounds, false);
             if ((e.State & (DataGridViewElementStates.Displayed | DataGridViewElementStates.Selected | DataGridViewElementStates.Visible)) == (DataGridViewElementStates.Displayed | DataGridViewElementStates.Selected | DataGridViewElementStates.Visible))
             {
                 e.PaintBackground(e.ClipBounds, true);
             }
-            string strValue;
-            string[] arrValue;
-            strValue = e.Value.ToString();
-            arrValue = strValue.Split('ǀ');
-            e.Graphics.DrawString(arrValue[0].ToString(), font16, Brushes.Green, rect.X + 10, rect.Y + 10);
-            e.Graphics.DrawString(arrValue[1].ToString(), font20, Brushes.DarkSlateGray, rect.X + 10, rect.Y + 35);
+            string[] arrValue = e.Value.ToString().Split('ǀ');
+            e.Graphics.DrawString(arrValue[0], fontBase, Brushes.Green, rect.X + 10, rect.Y + 10);
+            e.Graphics.DrawString(arrValue[1], fontTitle, Brushes.DarkSlateGray, rect.X + 10, rect.Y + 35);
             // The Ed description always carries two separators, so indexes 0 to 2 are present for
             // rows built by the completion handler.
-            e.Graphics.DrawString(arrValue[2].ToString(), font16, Brushes.OrangeRed, rect.X + 10, rect.Y + 65);
+            e.Graphics.DrawString(arrValue[2], fontBase, Brushes.OrangeRed, rect.X + 10, rect.Y + 65);
             e.Handled = true;
-            font20.Dispose();
-            font16.Dispose();
-            font18.Dispose();
+            fontTitle.Dispose();
+            fontBase.Dispose();
+            fontNormal.Dispose();
         }
 
         private void dgvSelectUn_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
