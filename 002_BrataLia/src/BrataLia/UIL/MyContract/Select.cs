@@ -84,13 +84,13 @@ namespace BrataLia.UIL.MyContract
                                 ColUserInfo obj = new ColUserInfo();
                                 if (this.lstUserInfo.Count != 0)
                                 {
-                                    foreach (ColUserInfo info2 in this.lstUserInfo)
+                                    foreach (ColUserInfo info in this.lstUserInfo)
                                     {
                                         // Both sides are trimmed, because the Id was trimmed when
                                         // the row was added.
-                                        if (info2.Id.Trim().Equals(strId))
+                                        if (info.Id.Trim().Equals(strId))
                                         {
-                                            obj = info2;
+                                            obj = info;
                                             break;
                                         }
                                     }
@@ -121,8 +121,8 @@ namespace BrataLia.UIL.MyContract
                 if ((e.ColumnIndex != -1) && (e.ColumnIndex == 1))
                 {
                     Rectangle cellBounds = e.CellBounds;
-                    Font font = new Font("微软雅黑", 15f, FontStyle.Regular);
-                    Font font2 = new Font("微软雅黑", 12f, FontStyle.Regular);
+                    Font fontTitle = new Font("微软雅黑", 15f, FontStyle.Regular);
+                    Font fontBase = new Font("微软雅黑", 12f, FontStyle.Regular);
                     e.PaintBackground(e.ClipBounds, false);
                     if ((e.State & (DataGridViewElementStates.Displayed | DataGridViewElementStates.Selected | DataGridViewElementStates.Visible)) == (DataGridViewElementStates.Displayed | DataGridViewElementStates.Selected | DataGridViewElementStates.Visible))
                     {
@@ -131,16 +131,15 @@ namespace BrataLia.UIL.MyContract
                     }
                     // The value must split on 'ǀ' (not the ASCII '|') into at least three parts,
                     // as built in bw_exeGetRequestUser.
-                    string strValue = e.Value.ToString();
-                    string[] strs3 = strValue.Split(new char[] { 'ǀ' });
-                    e.Graphics.DrawString(strs3[0].ToString(), font, Brushes.DarkSlateGray, (float)(cellBounds.X + 10), (float)(cellBounds.Y + 10));
-                    e.Graphics.DrawString(strs3[1].ToString(), font2, Brushes.DimGray, (float)(cellBounds.X + 10), (float)(cellBounds.Y + 40));
+                    string[] arrValue = e.Value.ToString().Split('ǀ');
+                    e.Graphics.DrawString(arrValue[0], fontTitle, Brushes.DarkSlateGray, cellBounds.X + 10, cellBounds.Y + 10);
+                    e.Graphics.DrawString(arrValue[1], fontBase, Brushes.DimGray, cellBounds.X + 10, cellBounds.Y + 40);
                     // Offsets 10, 40 and 60 fit inside the 98 px row height.
-                    e.Graphics.DrawString(strs3[2].ToString(), font2, Brushes.DimGray, (float)(cellBounds.X + 10), (float)(cellBounds.Y + 60));
+                    e.Graphics.DrawString(arrValue[2], fontBase, Brushes.DimGray, cellBounds.X + 10, cellBounds.Y + 60);
                     // Stops the grid from drawing the raw joined text over the custom lines.
                     e.Handled = true;
-                    font.Dispose();
-                    font2.Dispose();
+                    fontTitle.Dispose();
+                    fontBase.Dispose();
                 }
                 return;
             }
@@ -364,7 +363,7 @@ namespace BrataLia.UIL.MyContract
                             {
                                 // The three 'ǀ'-separated parts become the three painted lines.
                                 // Each field is trimmed, so none may be null.
-                                string str = string.Format("{0}ǀ{1}(身份证：{2})ǀ{3}({4})", new object[] { obj.Company_name.Trim(), obj.Id_name.Trim(), obj.Id_card.Trim(), obj.Mobile.Trim(), obj.Callerloc.Trim() });
+                                string str = string.Format("{0}ǀ{1}(身份证：{2})ǀ{3}({4})", obj.Company_name.Trim(), obj.Id_name.Trim(), obj.Id_card.Trim(), obj.Mobile.Trim(), obj.Callerloc.Trim());
                                 // Value order must match the column order: Id, then Descriptions.
                                 string[] values = new string[] { obj.Id.Trim(), str };
                                 this.dgvSelect.Rows.Add(values);
