@@ -190,8 +190,7 @@ namespace BrataLia.UIL.Garage
                 {
                     return;
                 }
-                List<ColGarageList> mColGarageListMore = new List<ColGarageList>();
-                mColGarageListMore = (List<ColGarageList>)e.Result;
+                List<ColGarageList> mColGarageListMore = (List<ColGarageList>)e.Result;
                 if (mColGarageListMore.Count == 0)
                 {
                     return;
@@ -548,8 +547,7 @@ namespace BrataLia.UIL.Garage
                 {
                     return;
                 }
-                List<ColGarageList> mColarageListMore = new List<ColGarageList>();
-                mColarageListMore = (List<ColGarageList>)e.Result;
+                List<ColGarageList> mColarageListMore = (List<ColGarageList>)e.Result;
                 if (mColarageListMore.Count == 0)
                 {
                     return;
