@@ -635,7 +635,7 @@ namespace BrataLia.UIL.Garage
                 {
                     // Column 11 is the "opt" link column, so a left click on "删改" opens the same
                     // menu as a right click.
-                    if (e.RowIndex >= 0 && e.ColumnIndex == 11)
+                    if (e.RowIndex >= 0 && e.ColumnIndex == this.opt.Index)
                     {
                         this.dgvSelectMy.ClearSelection();
                         this.dgvSelectMy.Rows[e.RowIndex].Selected = true;

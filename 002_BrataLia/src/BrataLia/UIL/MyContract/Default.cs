@@ -246,7 +246,7 @@ namespace BrataLia.UIL.MyContract
             // painting.
             // Under Mono, Rows.Add can repaint the grid before it fills the new row's cells, so a
             // cell may be painted while its value is still null.
-            if (e.RowIndex < 0 || e.RowIndex >= dgvSelectUn.Rows.Count || e.ColumnIndex == -1 || e.ColumnIndex != 2 || e.Value == null) return;
+            if (e.RowIndex < 0 || e.RowIndex >= dgvSelectUn.Rows.Count || e.ColumnIndex == -1 || e.ColumnIndex != UnDescriptions.Index || e.Value == null) return;
             Rectangle rect = e.CellBounds;
             Font fontTitle = new Font("微软雅黑", 15F, FontStyle.Regular);
             Font fontBase = new Font("微软雅黑", 12F, FontStyle.Regular);

@@ -76,7 +76,7 @@ namespace BrataLia.UIL.MyContract
                 {
                     if (e.ColumnIndex != -1)
                     {
-                        if (e.ColumnIndex == 1)
+                        if (e.ColumnIndex == this.Descriptions.Index)
                         {
                             string strId = this.dgvSelect["Id", e.RowIndex].Value.ToString();
                             if (this.lstUserInfo != null)
@@ -118,7 +118,7 @@ namespace BrataLia.UIL.MyContract
         {
             if ((e.RowIndex >= 0) && (e.RowIndex < this.dgvSelect.Rows.Count))
             {
-                if ((e.ColumnIndex != -1) && (e.ColumnIndex == 1))
+                if ((e.ColumnIndex != -1) && (e.ColumnIndex == this.Descriptions.Index))
                 {
                     Rectangle cellBounds = e.CellBounds;
                     Font fontTitle = new Font("微软雅黑", 15f, FontStyle.Regular);

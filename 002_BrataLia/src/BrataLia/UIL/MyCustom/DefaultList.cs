@@ -824,7 +824,7 @@ namespace BrataLia.UIL.MyCustom
             if ((e.State & (DataGridViewElementStates.Selected | DataGridViewElementStates.Displayed | DataGridViewElementStates.Visible)) == (DataGridViewElementStates.Selected | DataGridViewElementStates.Displayed | DataGridViewElementStates.Visible))
                 e.PaintBackground(e.ClipBounds, true);
 
-            if (e.ColumnIndex == 1)
+            if (e.ColumnIndex == GoodsRecord.Index)
             {
                 // Only the first two counts are drawn. "3ǀ5ǀ1" shows 未读 3 and 已读 5, and the
                 // attention count is not painted.
@@ -835,7 +835,7 @@ namespace BrataLia.UIL.MyCustom
                 e.Graphics.DrawString(string.Format("         {0}", count[0].Trim()), fontBase, Brushes.OrangeRed, rectangle.X + 10, rectangle.Y + 25);
                 e.Graphics.DrawString(string.Format("已读  {0} ", count[1].Trim()), fontBase, Brushes.DimGray, rectangle.X + 10, rectangle.Y + 50);
             }
-            else if (e.ColumnIndex == 2)
+            else if (e.ColumnIndex == GoodsDescriptions.Index)
             {
                 // Any segments after the second are not drawn. A value with no 'ǀ' would throw on
                 // info[1].
@@ -1012,14 +1012,14 @@ namespace BrataLia.UIL.MyCustom
 
             // Offsets are smaller than on the cargo grid because truck rows are 78 high against
             // 98.
-            if (e.ColumnIndex == 1)
+            if (e.ColumnIndex == TruckRecord.Index)
             {
                 string[] count = e.Value.ToString().Split('ǀ');
                 e.Graphics.DrawString(string.Format("未读   "), fontBase, Brushes.DimGray, rectangle.X + 10, rectangle.Y + 15);
                 e.Graphics.DrawString(string.Format("         {0}", count[0].Trim()), fontBase, Brushes.OrangeRed, rectangle.X + 10, rectangle.Y + 15);
                 e.Graphics.DrawString(string.Format("已读  {0} ", count[1].Trim()), fontBase, Brushes.DimGray, rectangle.X + 10, rectangle.Y + 40);
             }
-            else if (e.ColumnIndex == 2)
+            else if (e.ColumnIndex == TruckDescriptions.Index)
             {
                 string[] info = e.Value.ToString().Split('ǀ');
                 e.Graphics.DrawString(info[0], fontTitle, Brushes.DarkSlateGray, rectangle.X + 10, rectangle.Y + 10);

@@ -196,7 +196,7 @@ namespace BrataLia.UIL.MyCustom
         /// </summary>
         private void dgvSelect_CellPainting(object sender, DataGridViewCellPaintingEventArgs e)
         {
-            if (e.RowIndex < 0 || e.ColumnIndex != 1)
+            if (e.RowIndex < 0 || e.ColumnIndex != ColDescriptions.Index)
                 return;// 不处理表头
             e.PaintBackground(e.ClipBounds, (e.State & DataGridViewElementStates.Selected) != 0);
             string[] info = e.Value.ToString().Split('ǀ');
