@@ -80,16 +80,16 @@ namespace BrataLia.UIL.MyContract
         {
             try
             {
-                List<String> strValue = new List<string>();
-                if (cheBox1.Checked) strValue.Add(cheBox1.Tag.ToString());
-                if (cheBox2.Checked) strValue.Add(cheBox2.Tag.ToString());
-                if (cheBox3.Checked) strValue.Add(cheBox3.Tag.ToString());
-                if (cheBox4.Checked) strValue.Add(cheBox4.Tag.ToString());
-                if (cheBox5.Checked) strValue.Add(cheBox5.Tag.ToString());
-                if (cheBox6.Checked) strValue.Add(cheBox6.Tag.ToString());
+                List<String> lstValue = new List<string>();
+                if (cheBox1.Checked) lstValue.Add(cheBox1.Tag.ToString());
+                if (cheBox2.Checked) lstValue.Add(cheBox2.Tag.ToString());
+                if (cheBox3.Checked) lstValue.Add(cheBox3.Tag.ToString());
+                if (cheBox4.Checked) lstValue.Add(cheBox4.Tag.ToString());
+                if (cheBox5.Checked) lstValue.Add(cheBox5.Tag.ToString());
+                if (cheBox6.Checked) lstValue.Add(cheBox6.Tag.ToString());
                 // The empty-selection check runs before the contract ID check, so that message
                 // wins when both apply.
-                if (strValue.Count == 0)
+                if (lstValue.Count == 0)
                 {
                     MessageBox.Show("你没有选中评价内容");
                     return;
@@ -101,7 +101,7 @@ namespace BrataLia.UIL.MyContract
                 }
                 // The first argument is "1" for a good review and "2" for a bad one. The tags of
                 // the ticked boxes are the values sent.
-                bool isOk = LanmeLor.BLLhuoyunHttps.cmdSetCommented(radCheck1.Checked ? "1" : "2", "", sContract_id, strValue);
+                bool isOk = LanmeLor.BLLhuoyunHttps.cmdSetCommented(radCheck1.Checked ? "1" : "2", "", sContract_id, lstValue);
                 if (isOk)
                 {
                     MessageBox.Show("评价提交成功");
